@@ -6,13 +6,9 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using String = System.String;
@@ -23,7 +19,7 @@ namespace GeneXus.Programs {
 			standaloneStartup( ) ;
 		}
 
-		protected void UserMainFullajax( )
+		protected override void UserMainFullajax( )
 		{
 			INITENV( ) ;
 			INITTRN( ) ;
@@ -226,6 +222,158 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
+		/// The first press checks the form and asks for confirmation. The second, with IsConfirmed
+		/// posted as 1, saves in the posted mode: delete, update or insert. A delete that went
+		/// through leaves a blank form in insert mode.
+		/// </summary>
+		protected void btn_enter( )
+		{
+			if ( IsConfirmed == 0 )
+			{
+				CONFIRM_0R0( ) ;
+			}
+			else
+			{
+				nKeyPressed = 1;
+				if ( IsDlt( ) )
+				{
+					Delete0R26( ) ;
+					if ( AnyError == 0 )
+					{
+						Gx_mode = "INS";
+						AssignAttri("", false, "Gx_mode", Gx_mode);
+					}
+				}
+				else if ( IsUpd( ) )
+				{
+					Update0R26( ) ;
+				}
+				else
+				{
+					Insert0R26( ) ;
+				}
+				IsConfirmed = 0;
+				AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+				AfterTrn( ) ;
+			}
+		}
+
+		protected void btn_first( )
+		{
+			ScanStart0R26( ) ;
+			if ( RcdFound26 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norecs", ""), 0, "", true);
+			}
+			else
+			{
+				Gx_mode = "UPD";
+				AssignAttri("", false, "Gx_mode", Gx_mode);
+				getByPrimaryKey( ) ;
+			}
+			ScanEnd0R26( ) ;
+		}
+
+		protected void btn_previous( )
+		{
+			move_previous( ) ;
+			if ( RcdFound26 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norecs", ""), 0, "", true);
+			}
+			else
+			{
+				Gx_mode = "UPD";
+				AssignAttri("", false, "Gx_mode", Gx_mode);
+				getByPrimaryKey( ) ;
+			}
+		}
+
+		protected void btn_next( )
+		{
+			move_next( ) ;
+			if ( RcdFound26 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norecs", ""), 0, "", true);
+			}
+			else
+			{
+				Gx_mode = "UPD";
+				AssignAttri("", false, "Gx_mode", Gx_mode);
+				getByPrimaryKey( ) ;
+			}
+		}
+
+		/// <summary>
+		/// Scans to the end of T000R17; the key of the last row read stays in place.
+		/// </summary>
+		protected void btn_last( )
+		{
+			ScanStart0R26( ) ;
+			if ( RcdFound26 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norecs", ""), 0, "", true);
+			}
+			else
+			{
+				while ( RcdFound26 != 0 )
+				{
+					ScanNext0R26( ) ;
+				}
+				Gx_mode = "UPD";
+				AssignAttri("", false, "Gx_mode", Gx_mode);
+				getByPrimaryKey( ) ;
+			}
+			ScanEnd0R26( ) ;
+		}
+
+		/// <summary>
+		/// Opens the selection list; choosing a registration there loads it into this form.
+		/// </summary>
+		protected void btn_select( )
+		{
+			context.wjLoc = "wizardregpatronalselect.aspx";
+		}
+
+		/// <summary>
+		/// Shows the stored registration read-only in delete mode and asks for confirmation, which
+		/// the next Enter gives.
+		/// </summary>
+		protected void btn_delete( )
+		{
+			Gx_mode = "DLT";
+			AssignAttri("", false, "Gx_mode", Gx_mode);
+			getByPrimaryKey( ) ;
+			CONFIRM_0R0( ) ;
+		}
+
+		protected void AfterKeyLoadScreen( )
+		{
+			IsConfirmed = 0;
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			getEqualNoModal( ) ;
+		}
+
+		/// <summary>
+		/// Loads the registration whose key is on screen, in update mode; an unknown key leaves
+		/// insert mode with the other fields empty.
+		/// </summary>
+		protected void getEqualNoModal( )
+		{
+			GetKey0R26( ) ;
+			if ( RcdFound26 == 0 )
+			{
+				Gx_mode = "INS";
+			}
+			else
+			{
+				Gx_mode = "UPD";
+			}
+			AssignAttri("", false, "Gx_mode", Gx_mode);
+			getByPrimaryKey( ) ;
+		}
+
+		/// <summary>
 		/// When a transaction has just ended, its message is shown once and the flag is cleared. In
 		/// insert mode the form is reset to defaults so another number can be entered. The message
 		/// text is always cleared, so it is never repeated.
@@ -351,6 +499,47 @@ namespace GeneXus.Programs {
 					context.GX_msglist.addItem(context.GetMessage( "GXM_mustconfirm", ""), 0, "", true);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Checks the header (its references, and that its key is new on insert and stored
+		/// otherwise), then every grid row. The rows set the mode one by one, so the header's
+		/// mode is put back after them.
+		/// </summary>
+		protected void CONFIRM_0R0( )
+		{
+			BeforeValidate0R26( ) ;
+			if ( AnyError == 0 )
+			{
+				if ( IsDlt( ) )
+				{
+					OnDeleteControls0R26( ) ;
+				}
+				else
+				{
+					CheckExtendedTable0R26( ) ;
+					CloseExtendedTableCursors0R26( ) ;
+				}
+				GetKey0R26( ) ;
+				if ( IsIns( ) && ( RcdFound26 != 0 ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "WIZARDID");
+					AnyError = 1;
+					GX_FocusControl = edtWizardId_Internalname;
+					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+				}
+				else if ( ! IsIns( ) && ( RcdFound26 == 0 ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "WIZARDID");
+					AnyError = 1;
+				}
+			}
+			sMode26 = Gx_mode;
+			CONFIRM_0R57( ) ;
+			Gx_mode = sMode26;
+			AssignAttri("", false, "Gx_mode", Gx_mode);
+			IsConfirmed = (short)((AnyError==0) ? 1 : 0);
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
 		}
 
 		/// <summary>
@@ -607,6 +796,353 @@ namespace GeneXus.Programs {
 		{
 			pr_default.close(4);
 			pr_default.close(5);
+		}
+
+		/// <summary>
+		/// Only checks that the key is stored (T000R11), setting RcdFound26.
+		/// </summary>
+		protected void GetKey0R26( )
+		{
+			/* Using cursor T000R11 */
+			pr_default.execute(9, new Object[] {A18WizardId, A36WizardRegPatronalId});
+			if ( (pr_default.getStatus(9) != 101) )
+			{
+				RcdFound26 = 1;
+			}
+			else
+			{
+				RcdFound26 = 0;
+			}
+			pr_default.close(9);
+		}
+
+		/// <summary>
+		/// Loads the registration by its key (T000R5) and takes its values as the Z originals; the
+		/// grid then shows its stored rows. In DSP or DLT mode the fields are disabled afterwards.
+		/// </summary>
+		protected void getByPrimaryKey( )
+		{
+			/* Using cursor T000R5 */
+			pr_default.execute(3, new Object[] {A18WizardId, A36WizardRegPatronalId});
+			if ( (pr_default.getStatus(3) != 101) )
+			{
+				ZM0R26( 1) ;
+				RcdFound26 = 1;
+				A36WizardRegPatronalId = T000R5_A36WizardRegPatronalId[0];
+				AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+				A114WizardRegPatronalCod = T000R5_A114WizardRegPatronalCod[0];
+				AssignAttri("", false, "A114WizardRegPatronalCod", A114WizardRegPatronalCod);
+				A18WizardId = T000R5_A18WizardId[0];
+				AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+				A11RazonSocialID = T000R5_A11RazonSocialID[0];
+				AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0));
+				Z18WizardId = A18WizardId;
+				Z36WizardRegPatronalId = A36WizardRegPatronalId;
+				sMode26 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal( ) ;
+				Load0R26( ) ;
+				Gx_mode = sMode26;
+			}
+			else
+			{
+				RcdFound26 = 0;
+				InitializeNonKey0R26( ) ;
+				sMode26 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal( ) ;
+				Gx_mode = sMode26;
+			}
+			AssignAttri("", false, "Gx_mode", Gx_mode);
+			if ( IsDsp( ) || IsDlt( ) )
+			{
+				DisableAttributes0R26( ) ;
+			}
+			nKeyPressed = 1;
+			pr_default.close(3);
+		}
+
+		/// <summary>
+		/// The registration after the key on screen (T000R12), into the key fields.
+		/// </summary>
+		protected void move_next( )
+		{
+			RcdFound26 = 0;
+			/* Using cursor T000R12 */
+			pr_default.execute(10, new Object[] {A18WizardId, A36WizardRegPatronalId});
+			if ( (pr_default.getStatus(10) != 101) )
+			{
+				RcdFound26 = 1;
+				A18WizardId = T000R12_A18WizardId[0];
+				AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+				A36WizardRegPatronalId = T000R12_A36WizardRegPatronalId[0];
+				AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+			}
+			pr_default.close(10);
+		}
+
+		protected void move_previous( )
+		{
+			RcdFound26 = 0;
+			/* Using cursor T000R13 */
+			pr_default.execute(11, new Object[] {A18WizardId, A36WizardRegPatronalId});
+			if ( (pr_default.getStatus(11) != 101) )
+			{
+				RcdFound26 = 1;
+				A18WizardId = T000R13_A18WizardId[0];
+				AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+				A36WizardRegPatronalId = T000R13_A36WizardRegPatronalId[0];
+				AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+			}
+			pr_default.close(11);
+		}
+
+		/// <summary>
+		/// Outside insert mode the stored row is read again (T000R4) and compared with the Z
+		/// originals drawn with the form: a changed code or RazonSocialID, or a row gone, refuses
+		/// the save.
+		/// </summary>
+		protected void CheckOptimisticConcurrency0R26( )
+		{
+			if ( ! IsIns( ) )
+			{
+				/* Using cursor T000R4 */
+				pr_default.execute(2, new Object[] {A18WizardId, A36WizardRegPatronalId});
+				if ( (pr_default.getStatus(2) == 103) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"WizardRegPatronal"}), "RecordIsLocked", 1, "");
+					AnyError = 1;
+				}
+				else
+				{
+					if ( (pr_default.getStatus(2) == 101) || ( StringUtil.StrCmp(Z114WizardRegPatronalCod, T000R4_A114WizardRegPatronalCod[0]) != 0 ) || ( Z11RazonSocialID != T000R4_A11RazonSocialID[0] ) )
+					{
+						if ( StringUtil.StrCmp(Z114WizardRegPatronalCod, T000R4_A114WizardRegPatronalCod[0]) != 0 )
+						{
+							GXUtil.WriteLog("wizardregpatronal:[seudo value changed for attri]"+"WizardRegPatronalCod");
+							GXUtil.WriteLogRaw("Old: ",Z114WizardRegPatronalCod);
+							GXUtil.WriteLogRaw("Current: ",T000R4_A114WizardRegPatronalCod[0]);
+						}
+						if ( Z11RazonSocialID != T000R4_A11RazonSocialID[0] )
+						{
+							GXUtil.WriteLog("wizardregpatronal:[seudo value changed for attri]"+"RazonSocialID");
+							GXUtil.WriteLogRaw("Old: ",Z11RazonSocialID);
+							GXUtil.WriteLogRaw("Current: ",T000R4_A11RazonSocialID[0]);
+						}
+						GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"WizardRegPatronal"}), "RecordWasChanged", 1, "");
+						AnyError = 1;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Inserts the registration (T000R14), then its grid rows; EndLevel0R26 commits all of it
+		/// or none.
+		/// </summary>
+		protected void Insert0R26( )
+		{
+			BeforeValidate0R26( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0R26( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM0R26( 0) ;
+				CheckOptimisticConcurrency0R26( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0R26( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeInsert0R26( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor T000R14 */
+							pr_default.execute(12, new Object[] {A36WizardRegPatronalId, A114WizardRegPatronalCod, A18WizardId, A11RazonSocialID});
+							pr_default.close(12);
+							dsDefault.SmartCacheProvider.SetUpdated("WizardRegPatronal");
+							if ( (pr_default.getStatus(12) == 1) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+								AnyError = 1;
+							}
+							else
+							{
+								ProcessLevel0R26( ) ;
+								if ( AnyError == 0 )
+								{
+									endTrnMsgTxt = context.GetMessage( "GXM_sucadded", "");
+									endTrnMsgCod = "SuccessfullyAdded";
+									ResetCaption0R0( ) ;
+								}
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+				else
+				{
+					Load0R26( ) ;
+				}
+				EndLevel0R26( ) ;
+			}
+			CloseExtendedTableCursors0R26( ) ;
+		}
+
+		/// <summary>
+		/// Updates the registration (T000R15) after the concurrency check, then its grid rows, and
+		/// reads it back so that the Z originals are the stored values.
+		/// </summary>
+		protected void Update0R26( )
+		{
+			BeforeValidate0R26( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0R26( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0R26( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0R26( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeUpdate0R26( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor T000R15 */
+							pr_default.execute(13, new Object[] {A114WizardRegPatronalCod, A11RazonSocialID, A18WizardId, A36WizardRegPatronalId});
+							pr_default.close(13);
+							dsDefault.SmartCacheProvider.SetUpdated("WizardRegPatronal");
+							if ( (pr_default.getStatus(13) == 103) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"WizardRegPatronal"}), "RecordIsLocked", 1, "");
+								AnyError = 1;
+							}
+							DeferredUpdate0R26( ) ;
+							if ( AnyError == 0 )
+							{
+								ProcessLevel0R26( ) ;
+								if ( AnyError == 0 )
+								{
+									endTrnMsgTxt = context.GetMessage( "GXM_sucupdated", "");
+									endTrnMsgCod = "SuccessfullyUpdated";
+									ResetCaption0R0( ) ;
+								}
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+				EndLevel0R26( ) ;
+				if ( AnyError == 0 )
+				{
+					getByPrimaryKey( ) ;
+				}
+			}
+			CloseExtendedTableCursors0R26( ) ;
+		}
+
+		protected void DeferredUpdate0R26( )
+		{
+			/* The registration has no blob, so nothing is written after the update. */
+		}
+
+		/// <summary>
+		/// Deletes the registration's file rows (T000R24, then Delete0R57 each) and the
+		/// registration (T000R16); EndLevel0R26 commits all of it or none.
+		/// </summary>
+		protected void Delete0R26( )
+		{
+			BeforeValidate0R26( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0R26( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				OnDeleteControls0R26( ) ;
+				AfterConfirm0R26( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete0R26( ) ;
+					if ( AnyError == 0 )
+					{
+						ScanStart0R57( ) ;
+						while ( ( RcdFound57 != 0 ) && ( AnyError == 0 ) )
+						{
+							getByPrimaryKey0R57( ) ;
+							Delete0R57( ) ;
+							ScanNext0R57( ) ;
+						}
+						ScanEnd0R57( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor T000R16 */
+							pr_default.execute(14, new Object[] {A18WizardId, A36WizardRegPatronalId});
+							pr_default.close(14);
+							dsDefault.SmartCacheProvider.SetUpdated("WizardRegPatronal");
+							endTrnMsgTxt = context.GetMessage( "GXM_sucdeleted", "");
+							endTrnMsgCod = "SuccessfullyDeleted";
+							ResetCaption0R0( ) ;
+						}
+					}
+				}
+			}
+			sMode26 = Gx_mode;
+			Gx_mode = "DLT";
+			EndLevel0R26( ) ;
+			Gx_mode = sMode26;
+		}
+
+		protected void OnDeleteControls0R26( )
+		{
+			standaloneModal( ) ;
+		}
+
+		/// <summary>
+		/// Keeps, after a save, each grid row's ZT_ originals under its Z name, the values that
+		/// previous() gives.
+		/// </summary>
+		protected void ConfirmValues0R0( )
+		{
+			nGXsfl_61_idx = 0;
+			while ( nGXsfl_61_idx < nRC_GXsfl_61 )
+			{
+				nGXsfl_61_idx = (int)(nGXsfl_61_idx+1);
+				sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_61_idx), 4, 0), 4, "0");
+				ChangePostValue( "Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, cgiGet( "ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx)) ;
+				ChangePostValue( "Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, cgiGet( "ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx)) ;
+				ChangePostValue( "Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, cgiGet( "ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx)) ;
+			}
+		}
+
+		protected void InitAll0R26( )
+		{
+			A18WizardId = 0;
+			AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+			A36WizardRegPatronalId = 0;
+			AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+			InitializeNonKey0R26( ) ;
+		}
+
+		protected void InitializeNonKey0R26( )
+		{
+			A11RazonSocialID = 0;
+			AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0));
+			A114WizardRegPatronalCod = "";
+			AssignAttri("", false, "A114WizardRegPatronalCod", A114WizardRegPatronalCod);
 		}
 
 		protected void enableDisable( )

@@ -2,16 +2,10 @@ using System;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
@@ -418,6 +412,176 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
           DisableAttributes0R57( ) ;
        }
        pr_default.close(1);
+    }
+
+    /// <summary>
+    /// Reads grid row nGXsfl_61_idx + 1 from the post and makes it the current row: its cells, its
+    /// ZT_ originals and its state flags. A newly uploaded file replaces the row's file; without
+    /// one the row keeps the file it had, posted in its _gxBlob field. The file's name and
+    /// extension are kept for Insert0R57 and Update0R57.
+    /// </summary>
+    protected void ReadRow0R57( )
+    {
+       nGXsfl_61_idx = (int)(nGXsfl_61_idx+1);
+       sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_61_idx), 4, 0), 4, "0");
+       SubsflControlProps_6157( ) ;
+       if ( ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < Convert.ToDecimal( -9999 )) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > Convert.ToDecimal( 9999 )) ) )
+       {
+          GXCCtl = "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx;
+          GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, GXCCtl);
+          AnyError = 1;
+          GX_FocusControl = edtWizardRegPatronalArchivoId_Internalname;
+          wbErr = true;
+          A168WizardRegPatronalArchivoId = 0;
+       }
+       else
+       {
+          A168WizardRegPatronalArchivoId = (short)(context.localUtil.CToN( cgiGet( edtWizardRegPatronalArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
+       }
+       A687WizardRegPatronalArchivoTipo = cgiGet( edtWizardRegPatronalArchivoTipo_Internalname);
+       A683WizardRegPatronalArchivoBlob = cgiGet( edtWizardRegPatronalArchivoBlob_Internalname);
+       GXCCtlgxBlob = "WIZARDREGPATRONALARCHIVOBLOB_" + sGXsfl_61_idx + "_gxBlob";
+       if ( String.IsNullOrEmpty(StringUtil.RTrim( A683WizardRegPatronalArchivoBlob)) )
+       {
+          A683WizardRegPatronalArchivoBlob = cgiGet( GXCCtlgxBlob);
+       }
+       gxblobfileaux.Source = A683WizardRegPatronalArchivoBlob;
+       edtWizardRegPatronalArchivoBlob_Filename = gxblobfileaux.GetName();
+       edtWizardRegPatronalArchivoBlob_Filetype = gxblobfileaux.GetExtension();
+       A686WizardRegPatronalArchivoRuta = cgiGet( edtWizardRegPatronalArchivoRuta_Internalname);
+       Z168WizardRegPatronalArchivoId = (short)(context.localUtil.CToN( cgiGet( "ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
+       Z687WizardRegPatronalArchivoTipo = cgiGet( "ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx);
+       Z686WizardRegPatronalArchivoRuta = cgiGet( "ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx);
+       nRcdDeleted_57 = (short)(context.localUtil.CToN( cgiGet( "nRcdDeleted_57_"+sGXsfl_61_idx), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
+       nRcdExists_57 = (short)(context.localUtil.CToN( cgiGet( "nRcdExists_57_"+sGXsfl_61_idx), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
+       nIsMod_57 = (short)(context.localUtil.CToN( cgiGet( "nIsMod_57_"+sGXsfl_61_idx), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
+    }
+
+    /// <summary>
+    /// Draws the rows of grid 61. After a record was loaded or saved they are its stored rows;
+    /// otherwise the posted rows come back as they were, untouched blank ones left out. Blank
+    /// rows for new files follow, except in display and delete mode.
+    /// </summary>
+    protected void LoadRows0R57( )
+    {
+       sMode57 = Gx_mode;
+       nGXsfl_61_idx = 0;
+       if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
+       {
+          ScanStart0R57( ) ;
+          while ( RcdFound57 != 0 )
+          {
+             getByPrimaryKey0R57( ) ;
+             nRcdExists_57 = 1;
+             nIsMod_57 = 0;
+             nRcdDeleted_57 = 0;
+             AddRow0R57( ) ;
+             ScanNext0R57( ) ;
+          }
+          ScanEnd0R57( ) ;
+       }
+       else
+       {
+          while ( nGXsfl_61_idx < nRC_GXsfl_61 )
+          {
+             ReadRow0R57( ) ;
+             if ( ( nRcdExists_57 != 0 ) || ( nIsMod_57 != 0 ) )
+             {
+                Gx_mode = ((nRcdExists_57==0) ? "INS" : "UPD");
+                standaloneModal0R57( ) ;
+                Gx_mode = sMode57;
+                SendRow0R57( ) ;
+             }
+          }
+       }
+       if ( ! IsDsp( ) && ! IsDlt( ) )
+       {
+          nBlankRcdCount57 = nBlankRcdUsr57;
+          while ( nBlankRcdCount57 > 0 )
+          {
+             Gx_mode = "INS";
+             standaloneModal0R57( ) ;
+             Gx_mode = sMode57;
+             InitAll0R57( ) ;
+             nRcdExists_57 = 0;
+             nIsMod_57 = 0;
+             nRcdDeleted_57 = 0;
+             AddRow0R57( ) ;
+             nBlankRcdCount57 = (short)(nBlankRcdCount57-1);
+          }
+       }
+    }
+
+    protected void AddRow0R57( )
+    {
+       nGXsfl_61_idx = (int)(nGXsfl_61_idx+1);
+       sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_61_idx), 4, 0), 4, "0");
+       SubsflControlProps_6157( ) ;
+       SendRow0R57( ) ;
+    }
+
+    /// <summary>
+    /// Adds the current row to the grid: its four cells, the delete mark, and the hidden fields
+    /// that ReadRow0R57 reads back. A change to any cell sets the row's nIsMod.
+    /// </summary>
+    protected void SendRow0R57( )
+    {
+       Gridwizardregpatronal_archivoRow = new GXWebRow();
+       TempTags = " onchange=\"this.form['nIsMod_57_" + sGXsfl_61_idx + "'].value=1\"";
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("edit", new Object[] {edtWizardRegPatronalArchivoId_Internalname, StringUtil.LTrimStr( (decimal)(A168WizardRegPatronalArchivoId), 4, 0), TempTags, edtWizardRegPatronalArchivoId_Enabled});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("edit", new Object[] {edtWizardRegPatronalArchivoTipo_Internalname, A687WizardRegPatronalArchivoTipo, TempTags, edtWizardRegPatronalArchivoTipo_Enabled});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("blob", new Object[] {edtWizardRegPatronalArchivoBlob_Internalname, context.PathToRelativeUrl( A683WizardRegPatronalArchivoBlob), TempTags, edtWizardRegPatronalArchivoBlob_Enabled});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("edit", new Object[] {edtWizardRegPatronalArchivoRuta_Internalname, A686WizardRegPatronalArchivoRuta, TempTags, edtWizardRegPatronalArchivoRuta_Enabled});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("check", new Object[] {"nRcdDeleted_57_"+sGXsfl_61_idx, (nRcdDeleted_57!=0), edtWizardRegPatronalArchivoTipo_Enabled});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrimStr( (decimal)(Z168WizardRegPatronalArchivoId), 4, 0)});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, Z687WizardRegPatronalArchivoTipo});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, Z686WizardRegPatronalArchivoRuta});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nRcdExists_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( (decimal)(nRcdExists_57), 4, 0)});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nIsMod_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( (decimal)(nIsMod_57), 4, 0)});
+       GXCCtlgxBlob = "WIZARDREGPATRONALARCHIVOBLOB_" + sGXsfl_61_idx + "_gxBlob";
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {GXCCtlgxBlob, A683WizardRegPatronalArchivoBlob});
+       Gridwizardregpatronal_archivoContainer.AddRow(Gridwizardregpatronal_archivoRow);
+    }
+
+    /// <summary>
+    /// Answers a new blank row of grid 61 at the posted index, editable as a new row unless the
+    /// posted mode is display or delete.
+    /// </summary>
+    protected void gxnrGridwizardregpatronal_archivo_newrow( )
+    {
+       SubsflControlProps_6157( ) ;
+       sMode57 = Gx_mode;
+       Gx_mode = "INS";
+       standaloneModal0R57( ) ;
+       Gx_mode = sMode57;
+       if ( IsDsp( ) || IsDlt( ) )
+       {
+          DisableAttributes0R57( ) ;
+       }
+       InitAll0R57( ) ;
+       nRcdExists_57 = 0;
+       nIsMod_57 = 0;
+       nRcdDeleted_57 = 0;
+       SendRow0R57( ) ;
+       AddString( Gridwizardregpatronal_archivoContainer.ToJavascriptSource( )) ;
+    }
+
+    protected void InitAll0R57( )
+    {
+       A168WizardRegPatronalArchivoId = 0;
+       InitializeNonKey0R57( ) ;
+    }
+
+    /// <summary>
+    /// Clears the row's values but not its Z originals, which getByPrimaryKey0R57 has just set.
+    /// </summary>
+    protected void InitializeNonKey0R57( )
+    {
+       A687WizardRegPatronalArchivoTipo = "";
+       A683WizardRegPatronalArchivoBlob = "";
+       A686WizardRegPatronalArchivoRuta = "";
+       A684WizardRegPatronalArchivoExt = "";
+       A685WizardRegPatronalArchivoNom = "";
     }
 
     protected void CheckOptimisticConcurrency0R57( )

@@ -1,24 +1,10 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
-using GeneXus.Themes;
 using GeneXus.WebControls;
-using GeneXus.Printer;
 using System;
 using System.CodeDom.Compiler;
 using System.Web;
@@ -619,6 +605,90 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// Answers whether the Wizard exists (T000R9), with the ForeignKeyNotFound message on
+      /// WIZARDID when it does not.
+      /// </summary>
+      protected void gxLoad_2( long A18WizardId )
+      {
+         /* Using cursor T000R9 */
+         pr_default.execute(7, new Object[] {A18WizardId});
+         if ( (pr_default.getStatus(7) == 101) )
+         {
+            GX_msglist.addItem(StringUtil.Format( context.GetMessage( "GXSPC_ForeignKeyNotFound", ""), context.GetMessage( "Wizard", ""), "", "", "", "", "", "", "", ""), "ForeignKeyNotFound", 1, "WIZARDID");
+            AnyError = 1;
+            GX_FocusControl = edtWizardId_Internalname;
+            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+         pr_default.close(7);
+         AddString( context.getJSONResponse( )) ;
+      }
+
+      protected void gxLoad_3( long A11RazonSocialID )
+      {
+         /* Using cursor T000R10 */
+         pr_default.execute(8, new Object[] {A11RazonSocialID});
+         if ( (pr_default.getStatus(8) == 101) )
+         {
+            GX_msglist.addItem(StringUtil.Format( context.GetMessage( "GXSPC_ForeignKeyNotFound", ""), context.GetMessage( "Razon Social", ""), "", "", "", "", "", "", "", ""), "ForeignKeyNotFound", 1, "RAZONSOCIALID");
+            AnyError = 1;
+            GX_FocusControl = edtRazonSocialID_Internalname;
+            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+         pr_default.close(8);
+         AddString( context.getJSONResponse( )) ;
+      }
+
+      /// <summary>
+      /// Runs one of this form's field validations by name and answers its outcome. Any other
+      /// name is refused with GxWebError 1 and no answer.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+         if ( StringUtil.StrCmp(MethodName, "Valid_Wizardid") == 0 )
+         {
+            Valid_Wizardid( ) ;
+         }
+         else if ( StringUtil.StrCmp(MethodName, "Valid_Razonsocialid") == 0 )
+         {
+            Valid_Razonsocialid( ) ;
+         }
+         else
+         {
+            GxWebError = 1;
+            return  ;
+         }
+         AddString( context.getJSONResponse( )) ;
+      }
+
+      protected void Valid_Wizardid( )
+      {
+         A18WizardId = (long)(NumberUtil.Val( GetPar( "WizardId"), "."));
+         /* Using cursor T000R25 */
+         pr_default.execute(23, new Object[] {A18WizardId});
+         if ( (pr_default.getStatus(23) == 101) )
+         {
+            GX_msglist.addItem(StringUtil.Format( context.GetMessage( "GXSPC_ForeignKeyNotFound", ""), context.GetMessage( "Wizard", ""), "", "", "", "", "", "", "", ""), "ForeignKeyNotFound", 1, "WIZARDID");
+            AnyError = 1;
+            GX_FocusControl = edtWizardId_Internalname;
+         }
+         pr_default.close(23);
+      }
+
+      protected void Valid_Razonsocialid( )
+      {
+         A11RazonSocialID = (long)(NumberUtil.Val( GetPar( "RazonSocialID"), "."));
+         /* Using cursor T000R26 */
+         pr_default.execute(24, new Object[] {A11RazonSocialID});
+         if ( (pr_default.getStatus(24) == 101) )
+         {
+            GX_msglist.addItem(StringUtil.Format( context.GetMessage( "GXSPC_ForeignKeyNotFound", ""), context.GetMessage( "Razon Social", ""), "", "", "", "", "", "", "", ""), "ForeignKeyNotFound", 1, "RAZONSOCIALID");
+            AnyError = 1;
+            GX_FocusControl = edtRazonSocialID_Internalname;
+         }
+         pr_default.close(24);
+      }
+
       protected void fix_multi_value_controls( )
       {
       }
@@ -647,6 +717,403 @@ namespace GeneXus.Programs {
          fix_multi_value_controls( ) ;
          // Closes the form after all controls and multi-value fixes are written.
          RenderHtmlCloseForm0R26( ) ;
+      }
+
+      /// <summary>
+      /// Writes the page up to the opening of its form, with the caption and the meta items.
+      /// </summary>
+      protected void RenderHtmlHeaders( )
+      {
+         GxWebStd.gx_html_headers( context, Form, "wizardregpatronal.aspx");
+      }
+
+      /// <summary>
+      /// The toolbar, the four fields, grid 61 and the buttons, each control following its
+      /// Visible and Enabled fields. Cancel is a plain link back to a blank form.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         RenderHtmlHeaders( ) ;
+         GxWebStd.gx_msg_list( context) ;
+         context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\"><tr><td>") ;
+         /* Toolbar */
+         context.WriteHtmlText( "<div id=\""+divSectiontoolbar_Internalname+"\"><span id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, context.GetMessage( "First", ""), "EFIRST.", imgBtn_first_Visible, 1) ;
+         if ( imgBtn_first_separator_Visible != 0 )
+         {
+            GxWebStd.gx_label_ctrl( context, imgBtn_first_separator_Internalname, " | ") ;
+         }
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, context.GetMessage( "Previous", ""), "EPREVIOUS.", imgBtn_previous_Visible, 1) ;
+         if ( imgBtn_previous_separator_Visible != 0 )
+         {
+            GxWebStd.gx_label_ctrl( context, imgBtn_previous_separator_Internalname, " | ") ;
+         }
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, context.GetMessage( "Next", ""), "ENEXT.", imgBtn_next_Visible, 1) ;
+         if ( imgBtn_next_separator_Visible != 0 )
+         {
+            GxWebStd.gx_label_ctrl( context, imgBtn_next_separator_Internalname, " | ") ;
+         }
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, context.GetMessage( "Last", ""), "ELAST.", imgBtn_last_Visible, 1) ;
+         if ( imgBtn_last_separator_Visible != 0 )
+         {
+            GxWebStd.gx_label_ctrl( context, imgBtn_last_separator_Internalname, " | ") ;
+         }
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, context.GetMessage( "Select", ""), "ESELECT.", imgBtn_select_Visible, 1) ;
+         if ( imgBtn_select_separator_Visible != 0 )
+         {
+            GxWebStd.gx_label_ctrl( context, imgBtn_select_separator_Internalname, " | ") ;
+         }
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, context.GetMessage( "Enter", ""), "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled) ;
+         if ( imgBtn_enter2_separator_Visible != 0 )
+         {
+            GxWebStd.gx_label_ctrl( context, imgBtn_enter2_separator_Internalname, " | ") ;
+         }
+         if ( imgBtn_cancel2_Visible != 0 )
+         {
+            context.WriteHtmlText( "<a id=\""+imgBtn_cancel2_Internalname+"\" href=\"wizardregpatronal.aspx\">"+context.GetMessage( "Cancel", "")+"</a>") ;
+         }
+         if ( imgBtn_cancel2_separator_Visible != 0 )
+         {
+            GxWebStd.gx_label_ctrl( context, imgBtn_cancel2_separator_Internalname, " | ") ;
+         }
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, context.GetMessage( "Delete", ""), "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled) ;
+         if ( imgBtn_delete2_separator_Visible != 0 )
+         {
+            GxWebStd.gx_label_ctrl( context, imgBtn_delete2_separator_Internalname, " | ") ;
+         }
+         context.WriteHtmlText( "</span></div>") ;
+         /* Fields */
+         context.WriteHtmlText( "<fieldset id=\""+grpGroupdata_Internalname+"\"><table id=\""+tblTable2_Internalname+"\"><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockwizardid_Internalname, context.GetMessage( "Wizard Id", "")) ;
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtWizardId_Internalname, StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0), "", edtWizardId_Enabled) ;
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockwizardregpatronalid_Internalname, context.GetMessage( "Wizard Reg Patronal Id", "")) ;
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtWizardRegPatronalId_Internalname, StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0), "", edtWizardRegPatronalId_Enabled) ;
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrazonsocialid_Internalname, context.GetMessage( "Razon Social ID", "")) ;
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtRazonSocialID_Internalname, StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0), "", edtRazonSocialID_Enabled) ;
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockwizardregpatronalcod_Internalname, context.GetMessage( "Wizard Reg Patronal Cod", "")) ;
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtWizardRegPatronalCod_Internalname, A114WizardRegPatronalCod, "", edtWizardRegPatronalCod_Enabled) ;
+         context.WriteHtmlText( "</td></tr></table>") ;
+         /* Grid 61 */
+         context.WriteHtmlText( "<div id=\""+tblTable3_Internalname+"\">") ;
+         GxWebStd.gx_label_ctrl( context, lblTitlearchivo_Internalname, context.GetMessage( "Archivo", "")) ;
+         Gridwizardregpatronal_archivoContainer.Clear( ) ;
+         Gridwizardregpatronal_archivoColumn = new GXWebColumn( context.GetMessage( "Archivo Id", "")) ;
+         Gridwizardregpatronal_archivoContainer.AddColumnProperties(Gridwizardregpatronal_archivoColumn);
+         Gridwizardregpatronal_archivoColumn = new GXWebColumn( context.GetMessage( "Tipo", "")) ;
+         Gridwizardregpatronal_archivoContainer.AddColumnProperties(Gridwizardregpatronal_archivoColumn);
+         Gridwizardregpatronal_archivoColumn = new GXWebColumn( context.GetMessage( "Blob", "")) ;
+         Gridwizardregpatronal_archivoContainer.AddColumnProperties(Gridwizardregpatronal_archivoColumn);
+         Gridwizardregpatronal_archivoColumn = new GXWebColumn( context.GetMessage( "Ruta", "")) ;
+         Gridwizardregpatronal_archivoContainer.AddColumnProperties(Gridwizardregpatronal_archivoColumn);
+         Gridwizardregpatronal_archivoColumn = new GXWebColumn( context.GetMessage( "Delete", "")) ;
+         Gridwizardregpatronal_archivoContainer.AddColumnProperties(Gridwizardregpatronal_archivoColumn);
+         LoadRows0R57( ) ;
+         Gridwizardregpatronal_archivoContainer.Render( subGridwizardregpatronal_archivo_Internalname) ;
+         context.WriteHtmlText( "</div></fieldset>") ;
+         /* Buttons */
+         context.WriteHtmlText( "<div id=\""+tblTable1_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, context.GetMessage( "Confirm", ""), "EENTER.", bttBtn_enter_Visible, 1) ;
+         if ( bttBtn_cancel_Visible != 0 )
+         {
+            context.WriteHtmlText( " <a id=\""+bttBtn_cancel_Internalname+"\" href=\"wizardregpatronal.aspx\">"+context.GetMessage( "Cancel", "")+"</a> ") ;
+         }
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, context.GetMessage( "Delete", ""), "EDELETE.", bttBtn_delete_Visible, bttBtn_delete_Enabled) ;
+         context.WriteHtmlText( "</div></td></tr></table>") ;
+      }
+
+      protected void RenderHtmlCloseForm0R26( )
+      {
+         SendCloseFormHiddens( ) ;
+         GxWebStd.gx_html_close( context) ;
+      }
+
+      /// <summary>
+      /// The hidden fields that standaloneStartupServer and Process read back on the next post.
+      /// nRC_GXsfl_61 is the number of grid rows drawn.
+      /// </summary>
+      protected void SendCloseFormHiddens( )
+      {
+         GxWebStd.gx_hidden_field( context, "Z18WizardId", StringUtil.LTrimStr( (decimal)(Z18WizardId), 15, 0));
+         GxWebStd.gx_hidden_field( context, "Z36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(Z36WizardRegPatronalId), 15, 0));
+         GxWebStd.gx_hidden_field( context, "Z114WizardRegPatronalCod", Z114WizardRegPatronalCod);
+         GxWebStd.gx_hidden_field( context, "Z11RazonSocialID", StringUtil.LTrimStr( (decimal)(Z11RazonSocialID), 15, 0));
+         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrimStr( (decimal)(IsModified), 4, 0));
+         GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_61", StringUtil.LTrimStr( (decimal)(nGXsfl_61_idx), 8, 0));
+         GxWebStd.gx_hidden_field( context, "WIZARDREGPATRONALARCHIVOEXT", A684WizardRegPatronalArchivoExt);
+         GxWebStd.gx_hidden_field( context, "WIZARDREGPATRONALARCHIVONOM", A685WizardRegPatronalArchivoNom);
+      }
+
+      protected void init_web_controls( )
+      {
+         /* This form has no combo, radio or list controls to fill. */
+      }
+
+      protected void assign_properties_default( )
+      {
+         /* No property of this form has a default other than the one initialize_properties gives. */
+      }
+
+      protected void initialize_properties( )
+      {
+         imgBtn_first_Internalname = "BTN_FIRST";
+         imgBtn_first_separator_Internalname = "BTN_FIRST_SEPARATOR";
+         imgBtn_previous_Internalname = "BTN_PREVIOUS";
+         imgBtn_previous_separator_Internalname = "BTN_PREVIOUS_SEPARATOR";
+         imgBtn_next_Internalname = "BTN_NEXT";
+         imgBtn_next_separator_Internalname = "BTN_NEXT_SEPARATOR";
+         imgBtn_last_Internalname = "BTN_LAST";
+         imgBtn_last_separator_Internalname = "BTN_LAST_SEPARATOR";
+         imgBtn_select_Internalname = "BTN_SELECT";
+         imgBtn_select_separator_Internalname = "BTN_SELECT_SEPARATOR";
+         imgBtn_enter2_Internalname = "BTN_ENTER2";
+         imgBtn_enter2_separator_Internalname = "BTN_ENTER2_SEPARATOR";
+         imgBtn_cancel2_Internalname = "BTN_CANCEL2";
+         imgBtn_cancel2_separator_Internalname = "BTN_CANCEL2_SEPARATOR";
+         imgBtn_delete2_Internalname = "BTN_DELETE2";
+         imgBtn_delete2_separator_Internalname = "BTN_DELETE2_SEPARATOR";
+         tblTabletoolbar_Internalname = "TABLETOOLBAR";
+         divSectiontoolbar_Internalname = "SECTIONTOOLBAR";
+         lblTextblockwizardid_Internalname = "TEXTBLOCKWIZARDID";
+         edtWizardId_Internalname = "WIZARDID";
+         lblTextblockwizardregpatronalid_Internalname = "TEXTBLOCKWIZARDREGPATRONALID";
+         edtWizardRegPatronalId_Internalname = "WIZARDREGPATRONALID";
+         lblTextblockrazonsocialid_Internalname = "TEXTBLOCKRAZONSOCIALID";
+         edtRazonSocialID_Internalname = "RAZONSOCIALID";
+         lblTextblockwizardregpatronalcod_Internalname = "TEXTBLOCKWIZARDREGPATRONALCOD";
+         edtWizardRegPatronalCod_Internalname = "WIZARDREGPATRONALCOD";
+         tblTable2_Internalname = "TABLE2";
+         lblTitlearchivo_Internalname = "TITLEARCHIVO";
+         tblTable3_Internalname = "TABLE3";
+         bttBtn_enter_Internalname = "BTN_ENTER";
+         bttBtn_cancel_Internalname = "BTN_CANCEL";
+         bttBtn_delete_Internalname = "BTN_DELETE";
+         tblTable1_Internalname = "TABLE1";
+         grpGroupdata_Internalname = "GROUPDATA";
+         tblTablemain_Internalname = "TABLEMAIN";
+         subGridwizardregpatronal_archivo_Internalname = "GRIDWIZARDREGPATRONAL_ARCHIVO";
+         Form.Caption = context.GetMessage( "Wizard Reg Patronal", "");
+         imgBtn_first_Visible = 1;
+         imgBtn_first_separator_Visible = 1;
+         imgBtn_previous_Visible = 1;
+         imgBtn_previous_separator_Visible = 1;
+         imgBtn_next_Visible = 1;
+         imgBtn_next_separator_Visible = 1;
+         imgBtn_last_Visible = 1;
+         imgBtn_last_separator_Visible = 1;
+         imgBtn_select_Visible = 1;
+         imgBtn_select_separator_Visible = 1;
+         imgBtn_enter2_Visible = 1;
+         imgBtn_enter2_Enabled = 1;
+         imgBtn_enter2_separator_Visible = 1;
+         imgBtn_cancel2_Visible = 1;
+         imgBtn_cancel2_separator_Visible = 1;
+         imgBtn_delete2_Visible = 1;
+         imgBtn_delete2_Enabled = 1;
+         imgBtn_delete2_separator_Visible = 1;
+         imgBtn_delete2_separator_Enabled = 1;
+         edtWizardId_Enabled = 1;
+         edtWizardRegPatronalId_Enabled = 1;
+         edtRazonSocialID_Enabled = 1;
+         edtWizardRegPatronalCod_Enabled = 1;
+         edtWizardRegPatronalArchivoId_Enabled = 1;
+         edtWizardRegPatronalArchivoTipo_Enabled = 1;
+         edtWizardRegPatronalArchivoBlob_Enabled = 1;
+         edtWizardRegPatronalArchivoRuta_Enabled = 1;
+         bttBtn_enter_Visible = 1;
+         bttBtn_cancel_Visible = 1;
+         bttBtn_delete_Visible = 1;
+         bttBtn_delete_Enabled = 1;
+         nBlankRcdUsr57 = 5;
+         SubsflControlProps_6157( ) ;
+      }
+
+      public override void initialize( )
+      {
+         Gx_mode = "";
+         endTrnMsgTxt = "";
+         endTrnMsgCod = "";
+         A114WizardRegPatronalCod = "";
+         Z114WizardRegPatronalCod = "";
+         A687WizardRegPatronalArchivoTipo = "";
+         A686WizardRegPatronalArchivoRuta = "";
+         A683WizardRegPatronalArchivoBlob = "";
+         A684WizardRegPatronalArchivoExt = "";
+         A685WizardRegPatronalArchivoNom = "";
+         Form = new GXWebForm();
+         Gridwizardregpatronal_archivoContainer = new GXWebGrid( context);
+         Gridwizardregpatronal_archivoRow = new GXWebRow();
+         gxblobfileaux = new GxFile();
+         T000R8_A36WizardRegPatronalId = new long[1] ;
+         T000R8_A114WizardRegPatronalCod = new string[] {""} ;
+         T000R8_A18WizardId = new long[1] ;
+         T000R8_A11RazonSocialID = new long[1] ;
+         T000R6_A18WizardId = new long[1] ;
+         T000R7_A11RazonSocialID = new long[1] ;
+         T000R9_A18WizardId = new long[1] ;
+         T000R10_A11RazonSocialID = new long[1] ;
+         T000R11_A18WizardId = new long[1] ;
+         T000R11_A36WizardRegPatronalId = new long[1] ;
+         T000R5_A36WizardRegPatronalId = new long[1] ;
+         T000R5_A114WizardRegPatronalCod = new string[] {""} ;
+         T000R5_A18WizardId = new long[1] ;
+         T000R5_A11RazonSocialID = new long[1] ;
+         T000R12_A18WizardId = new long[1] ;
+         T000R12_A36WizardRegPatronalId = new long[1] ;
+         T000R13_A18WizardId = new long[1] ;
+         T000R13_A36WizardRegPatronalId = new long[1] ;
+         T000R4_A36WizardRegPatronalId = new long[1] ;
+         T000R4_A114WizardRegPatronalCod = new string[] {""} ;
+         T000R4_A18WizardId = new long[1] ;
+         T000R4_A11RazonSocialID = new long[1] ;
+         T000R17_A18WizardId = new long[1] ;
+         T000R17_A36WizardRegPatronalId = new long[1] ;
+         T000R18_A18WizardId = new long[1] ;
+         T000R18_A36WizardRegPatronalId = new long[1] ;
+         T000R18_A168WizardRegPatronalArchivoId = new short[1] ;
+         T000R18_A687WizardRegPatronalArchivoTipo = new string[] {""} ;
+         T000R18_A686WizardRegPatronalArchivoRuta = new string[] {""} ;
+         T000R18_A684WizardRegPatronalArchivoExt = new string[] {""} ;
+         T000R18_A685WizardRegPatronalArchivoNom = new string[] {""} ;
+         T000R18_A683WizardRegPatronalArchivoBlob = new string[] {""} ;
+         T000R19_A18WizardId = new long[1] ;
+         T000R19_A36WizardRegPatronalId = new long[1] ;
+         T000R19_A168WizardRegPatronalArchivoId = new short[1] ;
+         T000R3_A18WizardId = new long[1] ;
+         T000R3_A36WizardRegPatronalId = new long[1] ;
+         T000R3_A168WizardRegPatronalArchivoId = new short[1] ;
+         T000R3_A687WizardRegPatronalArchivoTipo = new string[] {""} ;
+         T000R3_A686WizardRegPatronalArchivoRuta = new string[] {""} ;
+         T000R3_A684WizardRegPatronalArchivoExt = new string[] {""} ;
+         T000R3_A685WizardRegPatronalArchivoNom = new string[] {""} ;
+         T000R3_A683WizardRegPatronalArchivoBlob = new string[] {""} ;
+         T000R2_A18WizardId = new long[1] ;
+         T000R2_A36WizardRegPatronalId = new long[1] ;
+         T000R2_A168WizardRegPatronalArchivoId = new short[1] ;
+         T000R2_A687WizardRegPatronalArchivoTipo = new string[] {""} ;
+         T000R2_A686WizardRegPatronalArchivoRuta = new string[] {""} ;
+         T000R2_A684WizardRegPatronalArchivoExt = new string[] {""} ;
+         T000R2_A685WizardRegPatronalArchivoNom = new string[] {""} ;
+         T000R2_A683WizardRegPatronalArchivoBlob = new string[] {""} ;
+         T000R24_A18WizardId = new long[1] ;
+         T000R24_A36WizardRegPatronalId = new long[1] ;
+         T000R24_A168WizardRegPatronalArchivoId = new short[1] ;
+         T000R25_A18WizardId = new long[1] ;
+         T000R26_A11RazonSocialID = new long[1] ;
+         // One buffer list per cursor, in the order of the cursor definitions (T000R2 first).
+         // The insert, update and delete cursors read nothing and get empty lists.
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.wizardregpatronal__default(),
+            new Object[][] {
+                new Object[] {
+               T000R2_A18WizardId, T000R2_A36WizardRegPatronalId, T000R2_A168WizardRegPatronalArchivoId, T000R2_A687WizardRegPatronalArchivoTipo, T000R2_A686WizardRegPatronalArchivoRuta, T000R2_A684WizardRegPatronalArchivoExt, T000R2_A685WizardRegPatronalArchivoNom, T000R2_A683WizardRegPatronalArchivoBlob
+               }
+               , new Object[] {
+               T000R3_A18WizardId, T000R3_A36WizardRegPatronalId, T000R3_A168WizardRegPatronalArchivoId, T000R3_A687WizardRegPatronalArchivoTipo, T000R3_A686WizardRegPatronalArchivoRuta, T000R3_A684WizardRegPatronalArchivoExt, T000R3_A685WizardRegPatronalArchivoNom, T000R3_A683WizardRegPatronalArchivoBlob
+               }
+               , new Object[] {
+               T000R4_A36WizardRegPatronalId, T000R4_A114WizardRegPatronalCod, T000R4_A18WizardId, T000R4_A11RazonSocialID
+               }
+               , new Object[] {
+               T000R5_A36WizardRegPatronalId, T000R5_A114WizardRegPatronalCod, T000R5_A18WizardId, T000R5_A11RazonSocialID
+               }
+               , new Object[] {
+               T000R6_A18WizardId
+               }
+               , new Object[] {
+               T000R7_A11RazonSocialID
+               }
+               , new Object[] {
+               T000R8_A36WizardRegPatronalId, T000R8_A114WizardRegPatronalCod, T000R8_A18WizardId, T000R8_A11RazonSocialID
+               }
+               , new Object[] {
+               T000R9_A18WizardId
+               }
+               , new Object[] {
+               T000R10_A11RazonSocialID
+               }
+               , new Object[] {
+               T000R11_A18WizardId, T000R11_A36WizardRegPatronalId
+               }
+               , new Object[] {
+               T000R12_A18WizardId, T000R12_A36WizardRegPatronalId
+               }
+               , new Object[] {
+               T000R13_A18WizardId, T000R13_A36WizardRegPatronalId
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               T000R17_A18WizardId, T000R17_A36WizardRegPatronalId
+               }
+               , new Object[] {
+               T000R18_A18WizardId, T000R18_A36WizardRegPatronalId, T000R18_A168WizardRegPatronalArchivoId, T000R18_A687WizardRegPatronalArchivoTipo, T000R18_A686WizardRegPatronalArchivoRuta, T000R18_A684WizardRegPatronalArchivoExt, T000R18_A685WizardRegPatronalArchivoNom, T000R18_A683WizardRegPatronalArchivoBlob
+               }
+               , new Object[] {
+               T000R19_A18WizardId, T000R19_A36WizardRegPatronalId, T000R19_A168WizardRegPatronalArchivoId
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               T000R24_A18WizardId, T000R24_A36WizardRegPatronalId, T000R24_A168WizardRegPatronalArchivoId
+               }
+               , new Object[] {
+               T000R25_A18WizardId
+               }
+               , new Object[] {
+               T000R26_A11RazonSocialID
+               }
+            }
+         );
+      }
+
+      /// <summary>
+      /// The standalone handler owns its connections and closes them; an embedded one leaves
+      /// them to its caller.
+      /// </summary>
+      public override void cleanup( )
+      {
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+      }
+
+      public bool IsIns( )
+      {
+         return ((StringUtil.StrCmp(Gx_mode, "INS")==0) ? true : false) ;
+      }
+
+      public bool IsDlt( )
+      {
+         return ((StringUtil.StrCmp(Gx_mode, "DLT")==0) ? true : false) ;
+      }
+
+      public bool IsUpd( )
+      {
+         return ((StringUtil.StrCmp(Gx_mode, "UPD")==0) ? true : false) ;
+      }
+
+      public bool IsDsp( )
+      {
+         return ((StringUtil.StrCmp(Gx_mode, "DSP")==0) ? true : false) ;
       }
    }
 

@@ -1,5 +1,4 @@
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using System;
 using System.Data.Common;

@@ -1,9 +1,5 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Mime;
-using GeneXus.Procedure;
-using GeneXus.Security;
 using GeneXus.Utils;
 using System;
 using System.Data;
@@ -12,6 +8,13 @@ using System.Data;
 namespace GeneXus.Programs {
 	public partial class wizardregpatronal__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		public CursorDef[] getCursors( )
+		{
+			cursorDefinitions();
+			return def ;
+		}
+
+		private CursorDef[] def;
 		private void cursorDefinitions( )
 		{
 			// The cursor definitions are built only once, and later calls reuse the same def
