@@ -10,6 +10,7 @@ if ! command -v mono >/dev/null || ! command -v nginx >/dev/null || ! command -v
 fi
 dotnet build src/wizardregpatronal.csproj
 RUN=$(mktemp -d)
+chmod 755 "$RUN"
 WEB=$(pwd)/web
 cat > "$RUN/nginx.conf" <<CONF
 pid $RUN/nginx.pid;

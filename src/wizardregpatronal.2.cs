@@ -818,7 +818,8 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Loads the registration by its key (T000R5) and takes its values as the Z originals; the
-		/// grid then shows its stored rows. In DSP or DLT mode the fields are disabled afterwards.
+		/// grid then shows its stored rows. The buttons follow the mode, and in DSP or DLT mode the
+		/// fields are disabled.
 		/// </summary>
 		protected void getByPrimaryKey( )
 		{
@@ -838,22 +839,14 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0));
 				Z18WizardId = A18WizardId;
 				Z36WizardRegPatronalId = A36WizardRegPatronalId;
-				sMode26 = Gx_mode;
-				Gx_mode = "DSP";
-				standaloneModal( ) ;
 				Load0R26( ) ;
-				Gx_mode = sMode26;
 			}
 			else
 			{
 				RcdFound26 = 0;
 				InitializeNonKey0R26( ) ;
-				sMode26 = Gx_mode;
-				Gx_mode = "DSP";
-				standaloneModal( ) ;
-				Gx_mode = sMode26;
 			}
-			AssignAttri("", false, "Gx_mode", Gx_mode);
+			standaloneModal( ) ;
 			if ( IsDsp( ) || IsDlt( ) )
 			{
 				DisableAttributes0R26( ) ;

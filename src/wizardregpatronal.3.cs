@@ -458,12 +458,16 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
     }
 
     /// <summary>
-    /// Draws the rows of grid 61. After a record was loaded or saved they are its stored rows;
-    /// otherwise the posted rows come back as they were, untouched blank ones left out. Blank
-    /// rows for new files follow, except in display and delete mode.
+    /// Draws the rows of grid 61, editable but in display and delete mode. After a record was
+    /// loaded or saved they are its stored rows; otherwise the posted rows come back as they
+    /// were, untouched blank ones left out. Blank rows for new files follow, except in display
+    /// and delete mode.
     /// </summary>
     protected void LoadRows0R57( )
     {
+       edtWizardRegPatronalArchivoTipo_Enabled = 1;
+       edtWizardRegPatronalArchivoBlob_Enabled = 1;
+       edtWizardRegPatronalArchivoRuta_Enabled = 1;
        sMode57 = Gx_mode;
        nGXsfl_61_idx = 0;
        if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
@@ -569,6 +573,9 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
     protected void InitAll0R57( )
     {
        A168WizardRegPatronalArchivoId = 0;
+       Z168WizardRegPatronalArchivoId = 0;
+       Z687WizardRegPatronalArchivoTipo = "";
+       Z686WizardRegPatronalArchivoRuta = "";
        InitializeNonKey0R57( ) ;
     }
 
