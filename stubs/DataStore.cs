@@ -3,7 +3,6 @@
 // dialect; see README.
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -58,7 +57,7 @@ namespace GeneXus.Data
       {
          if ( connection == null )
          {
-            string file = Path.Combine( GxContext.AppPath, ConfigurationManager.AppSettings["DatabaseFile"] );
+            string file = Path.Combine( GxContext.AppPath, GxContext.Setting( "DatabaseFile" ) );
             bool create = !File.Exists( file );
             Directory.CreateDirectory( Path.GetDirectoryName( file ) );
             connection = new SqliteConnection( "Data Source=" + file + ";Default Timeout=10" );

@@ -3,9 +3,10 @@
 // project's code calls; see README.
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Web;
+using System.Xml.Linq;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
@@ -79,6 +80,16 @@ namespace GeneXus.Application
       public static string AppPath { get { return AppDomain.CurrentDomain.BaseDirectory; } }
 
       /// <summary>
+      /// An appSettings value of the app's web.config, read from the file itself so that it is
+      /// the same whether ASP.NET hosts the app or not.
+      /// </summary>
+      public static string Setting( string key )
+      {
+         XElement add = XDocument.Load( Path.Combine( AppPath, "web.config" ) ).Descendants( "add" ).FirstOrDefault( e => (string)e.Attribute( "key" ) == key );
+         return add == null ? null : (string)add.Attribute( "value" );
+      }
+
+      /// <summary>
       /// A new request starts with no messages, values or posted overrides. Each uploaded file is
       /// saved under the app's folder, and its path becomes the posted value of its field.
       /// </summary>
@@ -134,7 +145,7 @@ namespace GeneXus.Application
 
       public bool ExposeMetadata( )
       {
-         return ConfigurationManager.AppSettings["ExposeMetadata"] == "true";
+         return Setting( "ExposeMetadata" ) == "true";
       }
 
       /// <summary>

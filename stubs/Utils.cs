@@ -2,7 +2,6 @@
 // encryption helpers, written from what the project's code calls; see README.
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Security.Cryptography;
@@ -183,12 +182,12 @@ namespace GeneXus.Encryption
 
       public static string GetServerKey( )
       {
-         return ConfigurationManager.AppSettings["ServerKey"];
+         return GeneXus.Application.GxContext.Setting( "ServerKey" );
       }
 
       static Aes NewAes( string key )
       {
-         Aes aes = Aes.Create();
+         Aes aes = new AesManaged();
          byte[] bytes = new byte[16];
          for ( int i = 0; i < 16; i++ )
             bytes[i] = Convert.ToByte( key.Substring( 2 * i, 2 ), 16 );
