@@ -213,7 +213,7 @@ namespace GeneXus.Application
       {
          if ( String.IsNullOrEmpty( path ) || !path.StartsWith( AppPath ) )
             return path;
-         return path.Substring( AppPath.Length ).Replace( '\\', '/' );
+         return path.Substring( AppPath.Length ).Replace( '\\', '/' ).TrimStart( '/' );
       }
 
       public bool WillRedirect( )

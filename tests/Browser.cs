@@ -6,6 +6,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Hosting;
+using GeneXus.Programs;
 using Mono.Data.Sqlite;
 
 namespace WizardRegPatronal.Tests
@@ -43,6 +44,27 @@ namespace WizardRegPatronal.Tests
          }
          body.Append( "--" + boundary + "--\r\n" );
          return Run( handler, "POST", query, Encoding.UTF8.GetBytes( body.ToString() ), "multipart/form-data; boundary=" + boundary, null );
+      }
+
+      /// <summary>
+      /// Posts the page's form back to wizardregpatronal with the event and the changes
+      /// ("NAME=value") that a person made.
+      /// </summary>
+      public Page Press( Page page, string evt, params string[] changes )
+      {
+         Dictionary<string, string> fields = page.Form();
+         foreach ( string change in changes )
+            fields[change.Substring( 0, change.IndexOf( '=' ) )] = change.Substring( change.IndexOf( '=' ) + 1 );
+         fields["_EventName"] = evt;
+         return Post( new wizardregpatronal(), fields );
+      }
+
+      /// <summary>
+      /// Types the key of a registration in a blank form and loads it (ELSCR.).
+      /// </summary>
+      public Page Load( long wizardId, long id )
+      {
+         return Press( Get( new wizardregpatronal(), "" ), "ELSCR.", "WIZARDID=" + wizardId, "WIZARDREGPATRONALID=" + id );
       }
 
       Page Run( IHttpHandler handler, string verb, string query, byte[] body, string contentType, string header )
