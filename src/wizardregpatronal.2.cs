@@ -261,47 +261,20 @@ namespace GeneXus.Programs {
 		protected void btn_first( )
 		{
 			ScanStart0R26( ) ;
-			if ( RcdFound26 == 0 )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_norecs", ""), 0, "", true);
-			}
-			else
-			{
-				Gx_mode = "UPD";
-				AssignAttri("", false, "Gx_mode", Gx_mode);
-				getByPrimaryKey( ) ;
-			}
+			LoadFound0R26( ) ;
 			ScanEnd0R26( ) ;
 		}
 
 		protected void btn_previous( )
 		{
 			move_previous( ) ;
-			if ( RcdFound26 == 0 )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_norecs", ""), 0, "", true);
-			}
-			else
-			{
-				Gx_mode = "UPD";
-				AssignAttri("", false, "Gx_mode", Gx_mode);
-				getByPrimaryKey( ) ;
-			}
+			LoadFound0R26( ) ;
 		}
 
 		protected void btn_next( )
 		{
 			move_next( ) ;
-			if ( RcdFound26 == 0 )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_norecs", ""), 0, "", true);
-			}
-			else
-			{
-				Gx_mode = "UPD";
-				AssignAttri("", false, "Gx_mode", Gx_mode);
-				getByPrimaryKey( ) ;
-			}
+			LoadFound0R26( ) ;
 		}
 
 		/// <summary>
@@ -310,21 +283,34 @@ namespace GeneXus.Programs {
 		protected void btn_last( )
 		{
 			ScanStart0R26( ) ;
+			if ( RcdFound26 != 0 )
+			{
+				while ( RcdFound26 != 0 )
+				{
+					ScanNext0R26( ) ;
+				}
+				RcdFound26 = 1;
+			}
+			LoadFound0R26( ) ;
+			ScanEnd0R26( ) ;
+		}
+
+		/// <summary>
+		/// After a browse step, the registration found opens in update mode. With none found, a
+		/// message says so and the form stays as it was.
+		/// </summary>
+		protected void LoadFound0R26( )
+		{
 			if ( RcdFound26 == 0 )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_norecs", ""), 0, "", true);
 			}
 			else
 			{
-				while ( RcdFound26 != 0 )
-				{
-					ScanNext0R26( ) ;
-				}
 				Gx_mode = "UPD";
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 				getByPrimaryKey( ) ;
 			}
-			ScanEnd0R26( ) ;
 		}
 
 		/// <summary>

@@ -734,6 +734,11 @@ namespace GeneXus.Programs {
       protected void DrawControls( )
       {
          RenderHtmlHeaders( ) ;
+         /* The Enter key submits the Enter event: the first submit button of the form. */
+         if ( bttBtn_enter_Visible != 0 )
+         {
+            context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"EENTER.\" hidden"+((imgBtn_enter2_Enabled==0) ? " disabled" : "")+"></button>") ;
+         }
          GxWebStd.gx_msg_list( context) ;
          context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\"><tr><td>") ;
          /* Toolbar */
