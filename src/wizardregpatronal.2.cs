@@ -833,6 +833,12 @@ namespace GeneXus.Programs {
 				InitializeNonKey0R26( ) ;
 			}
 			standaloneModal( ) ;
+			// disable_std_buttons may have disabled Delete for the insert mode the request came in.
+			if ( ! IsIns( ) )
+			{
+				bttBtn_delete_Enabled = 1;
+				AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+			}
 			if ( IsDsp( ) || IsDlt( ) )
 			{
 				DisableAttributes0R26( ) ;
