@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using GeneXus.Application;
 using Mono.Data.Sqlite;
@@ -284,17 +285,23 @@ namespace GeneXus.Data.NTier
          }
 
          /// <summary>
-         /// Writes the stored bytes to PrivateTempStorage/&lt;new folder&gt;/name.extension and
-         /// returns that path; an empty blob gives "".
+         /// Writes the stored bytes to PrivateTempStorage/&lt;their SHA-256&gt;/name.extension, once
+         /// for the same bytes and name, and returns that path; an empty blob gives "".
          /// </summary>
          public string getBLOBFile( int column, string extension, string name )
          {
             if ( reader.IsDBNull( column - 1 ) )
                return "";
-            string dir = Path.Combine( GxContext.AppPath, "PrivateTempStorage", Guid.NewGuid().ToString("N") );
-            Directory.CreateDirectory( dir );
+            byte[] bytes = (byte[])reader.GetValue( column - 1 );
+            string dir;
+            using ( var sha = new SHA256Managed() )
+               dir = Path.Combine( GxContext.AppPath, "PrivateTempStorage", BitConverter.ToString( sha.ComputeHash( bytes ) ).Replace( "-", "" ) );
             string path = Path.Combine( dir, String.IsNullOrEmpty( extension ) ? name : name + "." + extension );
-            File.WriteAllBytes( path, (byte[])reader.GetValue( column - 1 ) );
+            if ( ! File.Exists( path ) )
+            {
+               Directory.CreateDirectory( dir );
+               File.WriteAllBytes( path, bytes );
+            }
             return path;
          }
       }

@@ -50,6 +50,7 @@ namespace GeneXus.Application
    public class GxContext : IGxContext
    {
       static Dictionary<string, string> messages;
+      static Dictionary<string, string> settings;
       internal List<IGxDataStore> DataStores = new List<IGxDataStore>();
       internal Dictionary<string, string> PostValues = new Dictionary<string, string>();
       internal Dictionary<string, string> Values = new Dictionary<string, string>();
@@ -80,13 +81,15 @@ namespace GeneXus.Application
       public static string AppPath { get { return AppDomain.CurrentDomain.BaseDirectory; } }
 
       /// <summary>
-      /// An appSettings value of the app's web.config, read from the file itself so that it is
-      /// the same whether ASP.NET hosts the app or not.
+      /// An appSettings value of the app's web.config, read once from the file itself so that it
+      /// is the same whether ASP.NET hosts the app or not.
       /// </summary>
       public static string Setting( string key )
       {
-         XElement add = XDocument.Load( Path.Combine( AppPath, "web.config" ) ).Descendants( "add" ).FirstOrDefault( e => (string)e.Attribute( "key" ) == key );
-         return add == null ? null : (string)add.Attribute( "value" );
+         if ( settings == null )
+            settings = XDocument.Load( Path.Combine( AppPath, "web.config" ) ).Descendants( "appSettings" ).Elements( "add" ).ToDictionary( e => (string)e.Attribute( "key" ), e => (string)e.Attribute( "value" ) );
+         string value;
+         return settings.TryGetValue( key, out value ) ? value : null;
       }
 
       /// <summary>
