@@ -739,6 +739,13 @@ namespace GeneXus.Programs {
          {
             context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"EENTER.\" hidden"+((imgBtn_enter2_Enabled==0) ? " disabled" : "")+"></button>") ;
          }
+         /* Leaving a changed key field, once both parts are typed, loads the registration with that key. */
+         TempTags = "" ;
+         if ( edtWizardRegPatronalId_Enabled != 0 )
+         {
+            context.WriteHtmlText( "<button type=\"submit\" id=\"ELSCR\" name=\"_EventName\" value=\"ELSCR.\" hidden></button>") ;
+            TempTags = " onchange=\"if(+this.form['"+edtWizardId_Internalname+"'].value&&+this.form['"+edtWizardRegPatronalId_Internalname+"'].value)this.form['ELSCR'].click()\"" ;
+         }
          GxWebStd.gx_msg_list( context) ;
          context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\"><tr><td>") ;
          /* Toolbar */
@@ -791,11 +798,11 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<fieldset id=\""+grpGroupdata_Internalname+"\"><table id=\""+tblTable2_Internalname+"\"><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockwizardid_Internalname, context.GetMessage( "Wizard Id", "")) ;
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtWizardId_Internalname, StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0), "", edtWizardId_Enabled) ;
+         GxWebStd.gx_single_line_edit( context, edtWizardId_Internalname, StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0), TempTags, edtWizardId_Enabled) ;
          context.WriteHtmlText( "</td></tr><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockwizardregpatronalid_Internalname, context.GetMessage( "Wizard Reg Patronal Id", "")) ;
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtWizardRegPatronalId_Internalname, StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0), "", edtWizardRegPatronalId_Enabled) ;
+         GxWebStd.gx_single_line_edit( context, edtWizardRegPatronalId_Internalname, StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0), TempTags, edtWizardRegPatronalId_Enabled) ;
          context.WriteHtmlText( "</td></tr><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockrazonsocialid_Internalname, context.GetMessage( "Razon Social ID", "")) ;
          context.WriteHtmlText( "</td><td>") ;

@@ -60,11 +60,21 @@ namespace WizardRegPatronal.Tests
       }
 
       /// <summary>
-      /// Types the key of a registration in a blank form and loads it (ELSCR.).
+      /// Makes the changes and leaves the field: posts the form with the event of the button that
+      /// the field's onchange clicks, as drawn on the page.
+      /// </summary>
+      public Page Leave( Page page, string field, params string[] changes )
+      {
+         string button = Regex.Match( page.Html, "name=\"" + field + "\" [^>]*onchange=\"[^\"]*this.form\\['(\\w+)'\\].click\\(\\)\"" ).Groups[1].Value;
+         return Press( page, Regex.Match( page.Html, "<button [^>]*id=\"" + button + "\" name=\"_EventName\" value=\"([^\"]+)\"" ).Groups[1].Value, changes );
+      }
+
+      /// <summary>
+      /// Types the key of a registration in a blank form and leaves it, which loads it.
       /// </summary>
       public Page Load( long wizardId, long id )
       {
-         return Press( Get( new wizardregpatronal(), "" ), "ELSCR.", "WIZARDID=" + wizardId, "WIZARDREGPATRONALID=" + id );
+         return Leave( Get( new wizardregpatronal(), "" ), "WIZARDREGPATRONALID", "WIZARDID=" + wizardId, "WIZARDREGPATRONALID=" + id );
       }
 
       Page Run( IHttpHandler handler, string verb, string query, byte[] body, string contentType, string header )
