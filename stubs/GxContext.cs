@@ -212,11 +212,15 @@ namespace GeneXus.Application
          return property == "decimal_point" ? "." : ",";
       }
 
+      /// <summary>
+      /// A file under the app's folder as a link relative to it, each part of the path escaped, so
+      /// that a name with a blank, '#' or '%' still links to its file.
+      /// </summary>
       public string PathToRelativeUrl( string path )
       {
          if ( String.IsNullOrEmpty( path ) || !path.StartsWith( AppPath ) )
             return path;
-         return path.Substring( AppPath.Length ).Replace( '\\', '/' ).TrimStart( '/' );
+         return String.Join( "/", path.Substring( AppPath.Length ).Split( new[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries ).Select( Uri.EscapeDataString ) );
       }
 
       public bool WillRedirect( )

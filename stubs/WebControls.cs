@@ -65,7 +65,7 @@ namespace GeneXus.WebControls
       public static void gx_blob_field( IGxContext context, string internalname, string url, string tags, int enabled )
       {
          if ( ! String.IsNullOrEmpty( url ) )
-            context.WriteHtmlText( "<a id=\"" + Attr( internalname ) + "_link\" href=\"" + Attr( url ) + "\">" + HttpUtility.HtmlEncode( System.IO.Path.GetFileName( url ) ) + "</a> " );
+            context.WriteHtmlText( "<a id=\"" + Attr( internalname ) + "_link\" href=\"" + Attr( url ) + "\">" + HttpUtility.HtmlEncode( Uri.UnescapeDataString( System.IO.Path.GetFileName( url ) ) ) + "</a> " );
          context.WriteHtmlText( "<input type=\"file\" id=\"" + Attr( internalname ) + "\" name=\"" + Attr( internalname ) + "\"" + ( enabled == 0 ? " disabled" : "" ) + tags + ">" );
       }
 
