@@ -83,7 +83,7 @@ namespace GeneXus.Utils
    public static class NumberUtil
    {
       /// <summary>
-      /// The number at the start of the text; 0 when there is none.
+      /// The number that the text holds; 0 when it holds anything else.
       /// </summary>
       public static decimal Val( string text, string decimalPoint )
       {
