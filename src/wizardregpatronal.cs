@@ -464,7 +464,7 @@ namespace GeneXus.Programs {
             // before the call is validated. This means AssignAttri runs even for a call that is
             // then rejected.
             A18WizardId = (long)(NumberUtil.Val( GetPar( "WizardId"), "."));
-            AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+            AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
             setAjaxCallMode();
             if ( ! IsValidAjaxCall( true) )
             {
@@ -477,7 +477,7 @@ namespace GeneXus.Programs {
          else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_3") == 0 )
          {
             A11RazonSocialID = (long)(NumberUtil.Val( GetPar( "RazonSocialID"), "."));
-            AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0));
+            AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( A11RazonSocialID, 15, 0));
             setAjaxCallMode();
             if ( ! IsValidAjaxCall( true) )
             {
@@ -551,7 +551,7 @@ namespace GeneXus.Programs {
          // request.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
          {
-            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", (DateTime)(DateTime.MinValue), "", (short)(0));
+            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", 0);
          }
          GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
          // The same suppress-and-restore of JS output is repeated around init_web_controls for SPA
@@ -581,8 +581,8 @@ namespace GeneXus.Programs {
          // Redirect location and user-return flags are reset for each request. Without this,
          // WillRedirect could see a location set by an earlier request.
          context.wjLoc = "";
-         context.nUserReturn = (short)(0);
-         context.wbHandled = (short)(0);
+         context.nUserReturn = 0;
+         context.wbHandled = 0;
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
          }
@@ -798,15 +798,15 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<fieldset id=\""+grpGroupdata_Internalname+"\"><table id=\""+tblTable2_Internalname+"\"><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockwizardid_Internalname, context.GetMessage( "Wizard Id", "")) ;
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtWizardId_Internalname, StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0), TempTags, edtWizardId_Enabled) ;
+         GxWebStd.gx_single_line_edit( context, edtWizardId_Internalname, StringUtil.LTrimStr( A18WizardId, 15, 0), TempTags, edtWizardId_Enabled) ;
          context.WriteHtmlText( "</td></tr><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockwizardregpatronalid_Internalname, context.GetMessage( "Wizard Reg Patronal Id", "")) ;
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtWizardRegPatronalId_Internalname, StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0), TempTags, edtWizardRegPatronalId_Enabled) ;
+         GxWebStd.gx_single_line_edit( context, edtWizardRegPatronalId_Internalname, StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0), TempTags, edtWizardRegPatronalId_Enabled) ;
          context.WriteHtmlText( "</td></tr><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockrazonsocialid_Internalname, context.GetMessage( "Razon Social ID", "")) ;
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtRazonSocialID_Internalname, StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0), "", edtRazonSocialID_Enabled) ;
+         GxWebStd.gx_single_line_edit( context, edtRazonSocialID_Internalname, StringUtil.LTrimStr( A11RazonSocialID, 15, 0), "", edtRazonSocialID_Enabled) ;
          context.WriteHtmlText( "</td></tr><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockwizardregpatronalcod_Internalname, context.GetMessage( "Wizard Reg Patronal Cod", "")) ;
          context.WriteHtmlText( "</td><td>") ;
@@ -852,14 +852,14 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void SendCloseFormHiddens( )
       {
-         GxWebStd.gx_hidden_field( context, "Z18WizardId", StringUtil.LTrimStr( (decimal)(Z18WizardId), 15, 0));
-         GxWebStd.gx_hidden_field( context, "Z36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(Z36WizardRegPatronalId), 15, 0));
+         GxWebStd.gx_hidden_field( context, "Z18WizardId", StringUtil.LTrimStr( Z18WizardId, 15, 0));
+         GxWebStd.gx_hidden_field( context, "Z36WizardRegPatronalId", StringUtil.LTrimStr( Z36WizardRegPatronalId, 15, 0));
          GxWebStd.gx_hidden_field( context, "Z114WizardRegPatronalCod", Z114WizardRegPatronalCod);
-         GxWebStd.gx_hidden_field( context, "Z11RazonSocialID", StringUtil.LTrimStr( (decimal)(Z11RazonSocialID), 15, 0));
-         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
-         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrimStr( (decimal)(IsModified), 4, 0));
+         GxWebStd.gx_hidden_field( context, "Z11RazonSocialID", StringUtil.LTrimStr( Z11RazonSocialID, 15, 0));
+         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
+         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrimStr( IsModified, 4, 0));
          GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
-         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_61", StringUtil.LTrimStr( (decimal)(nGXsfl_61_idx), 8, 0));
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_61", StringUtil.LTrimStr( nGXsfl_61_idx, 8, 0));
          GxWebStd.gx_hidden_field( context, "WIZARDREGPATRONALARCHIVOEXT", A684WizardRegPatronalArchivoExt);
          GxWebStd.gx_hidden_field( context, "WIZARDREGPATRONALARCHIVONOM", A685WizardRegPatronalArchivoNom);
       }

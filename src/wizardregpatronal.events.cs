@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
 				// matches the width of 15 used when they are echoed back. A value outside that
 				// range is reported, the field gets focus, and the key is reset to 0 instead of
 				// being truncated.
-				if ( ( ( context.localUtil.CToN( cgiGet( edtWizardId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > Convert.ToDecimal( 999999999999999L )) ) )
+				if ( ( ( context.localUtil.CToN( cgiGet( edtWizardId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < 0) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > 999999999999999L) ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "WIZARDID");
 					AnyError = 1;
@@ -67,14 +67,14 @@ namespace GeneXus.Programs {
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A18WizardId = 0;
-					AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+					AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
 				}
 				else
 				{
 					A18WizardId = (long)(context.localUtil.CToN( cgiGet( edtWizardId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
-					AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+					AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
 				}
-				if ( ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > Convert.ToDecimal( 999999999999999L )) ) )
+				if ( ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < 0) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > 999999999999999L) ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "WIZARDREGPATRONALID");
 					AnyError = 1;
@@ -82,14 +82,14 @@ namespace GeneXus.Programs {
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A36WizardRegPatronalId = 0;
-					AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+					AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0));
 				}
 				else
 				{
 					A36WizardRegPatronalId = (long)(context.localUtil.CToN( cgiGet( edtWizardRegPatronalId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
-					AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+					AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0));
 				}
-				if ( ( ( context.localUtil.CToN( cgiGet( edtRazonSocialID_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtRazonSocialID_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > Convert.ToDecimal( 999999999999999L )) ) )
+				if ( ( ( context.localUtil.CToN( cgiGet( edtRazonSocialID_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < 0) ) || ( ( context.localUtil.CToN( cgiGet( edtRazonSocialID_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > 999999999999999L) ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "RAZONSOCIALID");
 					AnyError = 1;
@@ -97,12 +97,12 @@ namespace GeneXus.Programs {
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A11RazonSocialID = 0;
-					AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0));
+					AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( A11RazonSocialID, 15, 0));
 				}
 				else
 				{
 					A11RazonSocialID = (long)(context.localUtil.CToN( cgiGet( edtRazonSocialID_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
-					AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0));
+					AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( A11RazonSocialID, 15, 0));
 				}
 				A114WizardRegPatronalCod = cgiGet( edtWizardRegPatronalCod_Internalname);
 				AssignAttri("", false, "A114WizardRegPatronalCod", A114WizardRegPatronalCod);
@@ -121,9 +121,9 @@ namespace GeneXus.Programs {
 					Gx_mode = "DSP";
 					AssignAttri("", false, "Gx_mode", Gx_mode);
 					A18WizardId = (long)(NumberUtil.Val( GetPar( "WizardId"), "."));
-					AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+					AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
 					A36WizardRegPatronalId = (long)(NumberUtil.Val( GetPar( "WizardRegPatronalId"), "."));
-					AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+					AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0));
 					getEqualNoModal( ) ;
 					// The mode is set to display again after the record is read, so the screen
 					// stays read-only whatever mode the lookup leaves behind.
@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
 				if ( StringUtil.Len( sEvt) > 0 )
 				{
 					sEvtType = StringUtil.Left( sEvt, 1);
-					sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+					sEvt = StringUtil.Right( sEvt, StringUtil.Len( sEvt)-1);
 					if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
 					{
 						// After the type character is removed, the last character decides the
@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
 						sEvtType = StringUtil.Right( sEvt, 1);
 						if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
 						{
-							sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+							sEvt = StringUtil.Left( sEvt, StringUtil.Len( sEvt)-1);
 							if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
 							{
 								context.wbHandled = 1;
@@ -213,7 +213,7 @@ namespace GeneXus.Programs {
 							// Non-standard events end in a four-character suffix, which is split
 							// off and not dispatched further in this method.
 							sEvtType = StringUtil.Right( sEvt, 4);
-							sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+							sEvt = StringUtil.Left( sEvt, StringUtil.Len( sEvt)-4);
 						}
 					}
 					context.wbHandled = 1;
@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
 					Insert0R26( ) ;
 				}
 				IsConfirmed = 0;
-				AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+				AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 				AfterTrn( ) ;
 			}
 		}
@@ -336,7 +336,7 @@ namespace GeneXus.Programs {
 		protected void AfterKeyLoadScreen( )
 		{
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			getEqualNoModal( ) ;
 		}
 
@@ -392,7 +392,7 @@ namespace GeneXus.Programs {
 
 		public GeneXus.Utils.GxContentInfo GetContentInfo( )
 		{
-			return (GeneXus.Utils.GxContentInfo)(null) ;
+			return null ;
 		}
 
 		/// <summary>
@@ -404,17 +404,17 @@ namespace GeneXus.Programs {
 			if ( IsIns( ) )
 			{
 				imgBtn_delete2_Enabled = 0;
-				AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Enabled), 5, 0), true);
+				AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( imgBtn_delete2_Enabled, 5, 0), true);
 			}
 			if ( IsIns( ) )
 			{
 				imgBtn_delete2_separator_Enabled = 0;
-				AssignProp("", false, imgBtn_delete2_separator_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Enabled), 5, 0), true);
+				AssignProp("", false, imgBtn_delete2_separator_Internalname, "Enabled", StringUtil.LTrimStr( imgBtn_delete2_separator_Enabled, 5, 0), true);
 			}
 			if ( IsIns( ) )
 			{
 				bttBtn_delete_Enabled = 0;
-				AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+				AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
 			}
 		}
 
@@ -425,45 +425,45 @@ namespace GeneXus.Programs {
 		protected void disable_std_buttons_dsp( )
 		{
 			imgBtn_delete2_Visible = 0;
-			AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_delete2_Visible, 5, 0), true);
 			imgBtn_delete2_separator_Visible = 0;
-			AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_delete2_separator_Visible, 5, 0), true);
 			bttBtn_delete_Visible = 0;
-			AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+			AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_delete_Visible, 5, 0), true);
 			imgBtn_first_Visible = 0;
-			AssignProp("", false, imgBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_first_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_first_Visible, 5, 0), true);
 			imgBtn_first_separator_Visible = 0;
-			AssignProp("", false, imgBtn_first_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_separator_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_first_separator_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_first_separator_Visible, 5, 0), true);
 			imgBtn_previous_Visible = 0;
-			AssignProp("", false, imgBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_previous_Visible, 5, 0), true);
 			imgBtn_previous_separator_Visible = 0;
-			AssignProp("", false, imgBtn_previous_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_separator_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_previous_separator_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_previous_separator_Visible, 5, 0), true);
 			imgBtn_next_Visible = 0;
-			AssignProp("", false, imgBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_next_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_next_Visible, 5, 0), true);
 			imgBtn_next_separator_Visible = 0;
-			AssignProp("", false, imgBtn_next_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_separator_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_next_separator_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_next_separator_Visible, 5, 0), true);
 			imgBtn_last_Visible = 0;
-			AssignProp("", false, imgBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_last_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_last_Visible, 5, 0), true);
 			imgBtn_last_separator_Visible = 0;
-			AssignProp("", false, imgBtn_last_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_separator_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_last_separator_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_last_separator_Visible, 5, 0), true);
 			imgBtn_select_Visible = 0;
-			AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_select_Visible, 5, 0), true);
 			imgBtn_select_separator_Visible = 0;
-			AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_select_separator_Visible, 5, 0), true);
 			imgBtn_delete2_Visible = 0;
-			AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_delete2_Visible, 5, 0), true);
 			imgBtn_delete2_separator_Visible = 0;
-			AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
+			AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_delete2_separator_Visible, 5, 0), true);
 			bttBtn_delete_Visible = 0;
-			AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+			AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_delete_Visible, 5, 0), true);
 			if ( IsDsp() )
 			{
 				imgBtn_enter2_Visible = 0;
-				AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
+				AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_enter2_Visible, 5, 0), true);
 				imgBtn_enter2_separator_Visible = 0;
-				AssignProp("", false, imgBtn_enter2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_separator_Visible), 5, 0), true);
+				AssignProp("", false, imgBtn_enter2_separator_Internalname, "Visible", StringUtil.LTrimStr( imgBtn_enter2_separator_Visible, 5, 0), true);
 				bttBtn_enter_Visible = 0;
-				AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+				AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_enter_Visible, 5, 0), true);
 			}
 			DisableAttributes0R26( ) ;
 		}
@@ -525,7 +525,7 @@ namespace GeneXus.Programs {
 			Gx_mode = sMode26;
 			AssignAttri("", false, "Gx_mode", Gx_mode);
 			IsConfirmed = (short)((AnyError==0) ? 1 : 0);
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 		}
 
 		/// <summary>
@@ -563,7 +563,7 @@ namespace GeneXus.Programs {
 								if ( AnyError == 0 )
 								{
 									IsConfirmed = 1;
-									AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+									AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 								}
 							}
 						}
@@ -608,7 +608,7 @@ namespace GeneXus.Programs {
 										if ( AnyError == 0 )
 										{
 											IsConfirmed = 1;
-											AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+											AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 										}
 									}
 								}
@@ -631,23 +631,23 @@ namespace GeneXus.Programs {
 				}
 				// Row values, Z originals and state flags are written back to the post data under
 				// the row's suffix, so the next round trip rebuilds the same row state.
-				ChangePostValue( edtWizardRegPatronalArchivoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A168WizardRegPatronalArchivoId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")) ) ;
+				ChangePostValue( edtWizardRegPatronalArchivoId_Internalname, StringUtil.LTrim( StringUtil.NToC( A168WizardRegPatronalArchivoId, 4, 0, context.GetLanguageProperty( "decimal_point"), "")) ) ;
 				ChangePostValue( edtWizardRegPatronalArchivoTipo_Internalname, A687WizardRegPatronalArchivoTipo ) ;
 				ChangePostValue( edtWizardRegPatronalArchivoBlob_Internalname, A683WizardRegPatronalArchivoBlob ) ;
 				ChangePostValue( edtWizardRegPatronalArchivoRuta_Internalname, A686WizardRegPatronalArchivoRuta ) ;
-				ChangePostValue( "ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z168WizardRegPatronalArchivoId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")) ) ;
+				ChangePostValue( "ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( Z168WizardRegPatronalArchivoId, 4, 0, context.GetLanguageProperty( "decimal_point"), "")) ) ;
 				ChangePostValue( "ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, Z687WizardRegPatronalArchivoTipo ) ;
 				ChangePostValue( "ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, Z686WizardRegPatronalArchivoRuta ) ;
-				ChangePostValue( "nRcdDeleted_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_57), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
-				ChangePostValue( "nRcdExists_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_57), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
-				ChangePostValue( "nIsMod_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_57), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
+				ChangePostValue( "nRcdDeleted_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( nRcdDeleted_57, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
+				ChangePostValue( "nRcdExists_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( nRcdExists_57, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
+				ChangePostValue( "nIsMod_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( nIsMod_57, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
 				// The enabled state of each field is posted back only for modified rows.
 				if ( nIsMod_57 != 0 )
 				{
-					ChangePostValue( "WIZARDREGPATRONALARCHIVOID_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtWizardRegPatronalArchivoId_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "WIZARDREGPATRONALARCHIVOTIPO_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtWizardRegPatronalArchivoTipo_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "WIZARDREGPATRONALARCHIVOBLOB_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtWizardRegPatronalArchivoBlob_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "WIZARDREGPATRONALARCHIVORUTA_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtWizardRegPatronalArchivoRuta_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( "WIZARDREGPATRONALARCHIVOID_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtWizardRegPatronalArchivoId_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "WIZARDREGPATRONALARCHIVOTIPO_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtWizardRegPatronalArchivoTipo_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "WIZARDREGPATRONALARCHIVOBLOB_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtWizardRegPatronalArchivoBlob_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "WIZARDREGPATRONALARCHIVORUTA_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtWizardRegPatronalArchivoRuta_Enabled, 5, 0, ".", ""))) ;
 				}
 			}
 		}
@@ -698,22 +698,22 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
 				imgBtn_delete2_Enabled = 0;
-				AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Enabled), 5, 0), true);
+				AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( imgBtn_delete2_Enabled, 5, 0), true);
 			}
 			else
 			{
 				imgBtn_delete2_Enabled = 1;
-				AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Enabled), 5, 0), true);
+				AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( imgBtn_delete2_Enabled, 5, 0), true);
 			}
 			if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
 			{
 				imgBtn_enter2_Enabled = 0;
-				AssignProp("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Enabled), 5, 0), true);
+				AssignProp("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrimStr( imgBtn_enter2_Enabled, 5, 0), true);
 			}
 			else
 			{
 				imgBtn_enter2_Enabled = 1;
-				AssignProp("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Enabled), 5, 0), true);
+				AssignProp("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrimStr( imgBtn_enter2_Enabled, 5, 0), true);
 			}
 		}
 
@@ -731,7 +731,7 @@ namespace GeneXus.Programs {
 				A114WizardRegPatronalCod = T000R8_A114WizardRegPatronalCod[0];
 				AssignAttri("", false, "A114WizardRegPatronalCod", A114WizardRegPatronalCod);
 				A11RazonSocialID = T000R8_A11RazonSocialID[0];
-				AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0));
+				AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( A11RazonSocialID, 15, 0));
 				ZM0R26( -1) ;
 			}
 			pr_default.close(6);
@@ -816,13 +816,13 @@ namespace GeneXus.Programs {
 				ZM0R26( 1) ;
 				RcdFound26 = 1;
 				A36WizardRegPatronalId = T000R5_A36WizardRegPatronalId[0];
-				AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+				AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0));
 				A114WizardRegPatronalCod = T000R5_A114WizardRegPatronalCod[0];
 				AssignAttri("", false, "A114WizardRegPatronalCod", A114WizardRegPatronalCod);
 				A18WizardId = T000R5_A18WizardId[0];
-				AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+				AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
 				A11RazonSocialID = T000R5_A11RazonSocialID[0];
-				AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0));
+				AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( A11RazonSocialID, 15, 0));
 				Z18WizardId = A18WizardId;
 				Z36WizardRegPatronalId = A36WizardRegPatronalId;
 				Load0R26( ) ;
@@ -837,7 +837,7 @@ namespace GeneXus.Programs {
 			if ( ! IsIns( ) )
 			{
 				bttBtn_delete_Enabled = 1;
-				AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+				AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
 			}
 			if ( IsDsp( ) || IsDlt( ) )
 			{
@@ -859,9 +859,9 @@ namespace GeneXus.Programs {
 			{
 				RcdFound26 = 1;
 				A18WizardId = T000R12_A18WizardId[0];
-				AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+				AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
 				A36WizardRegPatronalId = T000R12_A36WizardRegPatronalId[0];
-				AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+				AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0));
 			}
 			pr_default.close(10);
 		}
@@ -875,9 +875,9 @@ namespace GeneXus.Programs {
 			{
 				RcdFound26 = 1;
 				A18WizardId = T000R13_A18WizardId[0];
-				AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+				AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
 				A36WizardRegPatronalId = T000R13_A36WizardRegPatronalId[0];
-				AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+				AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0));
 			}
 			pr_default.close(11);
 		}
@@ -1105,8 +1105,8 @@ namespace GeneXus.Programs {
 			nGXsfl_61_idx = 0;
 			while ( nGXsfl_61_idx < nRC_GXsfl_61 )
 			{
-				nGXsfl_61_idx = (int)(nGXsfl_61_idx+1);
-				sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_61_idx), 4, 0), 4, "0");
+				nGXsfl_61_idx = nGXsfl_61_idx+1;
+				sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_61_idx, 4, 0), 4, "0");
 				ChangePostValue( "Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, cgiGet( "ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx)) ;
 				ChangePostValue( "Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, cgiGet( "ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx)) ;
 				ChangePostValue( "Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, cgiGet( "ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx)) ;
@@ -1116,16 +1116,16 @@ namespace GeneXus.Programs {
 		protected void InitAll0R26( )
 		{
 			A18WizardId = 0;
-			AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+			AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
 			A36WizardRegPatronalId = 0;
-			AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+			AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0));
 			InitializeNonKey0R26( ) ;
 		}
 
 		protected void InitializeNonKey0R26( )
 		{
 			A11RazonSocialID = 0;
-			AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( (decimal)(A11RazonSocialID), 15, 0));
+			AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrimStr( A11RazonSocialID, 15, 0));
 			A114WizardRegPatronalCod = "";
 			AssignAttri("", false, "A114WizardRegPatronalCod", A114WizardRegPatronalCod);
 		}

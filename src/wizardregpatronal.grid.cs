@@ -80,22 +80,22 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
           // The row state and the Z snapshot values are written back into the post under per-row
           // names. That way the next round trip sees the same loaded, deleted and modified flags
           // and the same concurrency baseline for each row.
-          ChangePostValue( edtWizardRegPatronalArchivoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A168WizardRegPatronalArchivoId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")) ) ;
+          ChangePostValue( edtWizardRegPatronalArchivoId_Internalname, StringUtil.LTrim( StringUtil.NToC( A168WizardRegPatronalArchivoId, 4, 0, context.GetLanguageProperty( "decimal_point"), "")) ) ;
           ChangePostValue( edtWizardRegPatronalArchivoTipo_Internalname, A687WizardRegPatronalArchivoTipo) ;
           ChangePostValue( edtWizardRegPatronalArchivoBlob_Internalname, A683WizardRegPatronalArchivoBlob) ;
           ChangePostValue( edtWizardRegPatronalArchivoRuta_Internalname, A686WizardRegPatronalArchivoRuta) ;
-          ChangePostValue( "ZT_Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z168WizardRegPatronalArchivoId), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
+          ChangePostValue( "ZT_Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( Z168WizardRegPatronalArchivoId, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
           ChangePostValue( "ZT_Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, Z687WizardRegPatronalArchivoTipo) ;
           ChangePostValue( "ZT_Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, Z686WizardRegPatronalArchivoRuta) ;
-          ChangePostValue( "nRcdDeleted_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_57), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
-          ChangePostValue( "nRcdExists_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_57), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
-          ChangePostValue( "nIsMod_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_57), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
+          ChangePostValue( "nRcdDeleted_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( nRcdDeleted_57, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
+          ChangePostValue( "nRcdExists_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( nRcdExists_57, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
+          ChangePostValue( "nIsMod_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( nIsMod_57, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
           if ( nIsMod_57 != 0 )
           {
-             ChangePostValue( "WIZARDREGPATRONALARCHIVOID_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtWizardRegPatronalArchivoId_Enabled), 5, 0, ".", ""))) ;
-             ChangePostValue( "WIZARDREGPATRONALARCHIVOTIPO_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtWizardRegPatronalArchivoTipo_Enabled), 5, 0, ".", ""))) ;
-             ChangePostValue( "WIZARDREGPATRONALARCHIVOBLOB_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtWizardRegPatronalArchivoBlob_Enabled), 5, 0, ".", ""))) ;
-             ChangePostValue( "WIZARDREGPATRONALARCHIVORUTA_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtWizardRegPatronalArchivoRuta_Enabled), 5, 0, ".", ""))) ;
+             ChangePostValue( "WIZARDREGPATRONALARCHIVOID_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtWizardRegPatronalArchivoId_Enabled, 5, 0, ".", ""))) ;
+             ChangePostValue( "WIZARDREGPATRONALARCHIVOTIPO_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtWizardRegPatronalArchivoTipo_Enabled, 5, 0, ".", ""))) ;
+             ChangePostValue( "WIZARDREGPATRONALARCHIVOBLOB_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtWizardRegPatronalArchivoBlob_Enabled, 5, 0, ".", ""))) ;
+             ChangePostValue( "WIZARDREGPATRONALARCHIVORUTA_"+sGXsfl_61_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtWizardRegPatronalArchivoRuta_Enabled, 5, 0, ".", ""))) ;
           }
        }
        // The flags are cleared after the loop so that stale per-row state never leaks into code
@@ -175,9 +175,9 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
        {
           RcdFound26 = 1;
           A18WizardId = T000R17_A18WizardId[0];
-          AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+          AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
           A36WizardRegPatronalId = T000R17_A36WizardRegPatronalId[0];
-          AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+          AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0));
        }
     }
 
@@ -190,9 +190,9 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
        {
           RcdFound26 = 1;
           A18WizardId = T000R17_A18WizardId[0];
-          AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( (decimal)(A18WizardId), 15, 0));
+          AssignAttri("", false, "A18WizardId", StringUtil.LTrimStr( A18WizardId, 15, 0));
           A36WizardRegPatronalId = T000R17_A36WizardRegPatronalId[0];
-          AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( (decimal)(A36WizardRegPatronalId), 15, 0));
+          AssignAttri("", false, "A36WizardRegPatronalId", StringUtil.LTrimStr( A36WizardRegPatronalId, 15, 0));
        }
     }
 
@@ -234,13 +234,13 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
     protected void DisableAttributes0R26( )
     {
        edtWizardId_Enabled = 0;
-       AssignProp("", false, edtWizardId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtWizardId_Enabled), 5, 0), true);
+       AssignProp("", false, edtWizardId_Internalname, "Enabled", StringUtil.LTrimStr( edtWizardId_Enabled, 5, 0), true);
        edtWizardRegPatronalId_Enabled = 0;
-       AssignProp("", false, edtWizardRegPatronalId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtWizardRegPatronalId_Enabled), 5, 0), true);
+       AssignProp("", false, edtWizardRegPatronalId_Internalname, "Enabled", StringUtil.LTrimStr( edtWizardRegPatronalId_Enabled, 5, 0), true);
        edtRazonSocialID_Enabled = 0;
-       AssignProp("", false, edtRazonSocialID_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtRazonSocialID_Enabled), 5, 0), true);
+       AssignProp("", false, edtRazonSocialID_Internalname, "Enabled", StringUtil.LTrimStr( edtRazonSocialID_Enabled, 5, 0), true);
        edtWizardRegPatronalCod_Enabled = 0;
-       AssignProp("", false, edtWizardRegPatronalCod_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtWizardRegPatronalCod_Enabled), 5, 0), true);
+       AssignProp("", false, edtWizardRegPatronalCod_Internalname, "Enabled", StringUtil.LTrimStr( edtWizardRegPatronalCod_Enabled, 5, 0), true);
     }
 
     /// <summary>
@@ -289,12 +289,12 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
        if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
        {
           edtWizardRegPatronalArchivoId_Enabled = 0;
-          AssignProp("", false, edtWizardRegPatronalArchivoId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtWizardRegPatronalArchivoId_Enabled), 5, 0), !bGXsfl_61_Refreshing);
+          AssignProp("", false, edtWizardRegPatronalArchivoId_Internalname, "Enabled", StringUtil.LTrimStr( edtWizardRegPatronalArchivoId_Enabled, 5, 0), !bGXsfl_61_Refreshing);
        }
        else
        {
           edtWizardRegPatronalArchivoId_Enabled = 1;
-          AssignProp("", false, edtWizardRegPatronalArchivoId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtWizardRegPatronalArchivoId_Enabled), 5, 0), !bGXsfl_61_Refreshing);
+          AssignProp("", false, edtWizardRegPatronalArchivoId_Internalname, "Enabled", StringUtil.LTrimStr( edtWizardRegPatronalArchivoId_Enabled, 5, 0), !bGXsfl_61_Refreshing);
        }
     }
 
@@ -422,10 +422,10 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
     /// </summary>
     protected void ReadRow0R57( )
     {
-       nGXsfl_61_idx = (int)(nGXsfl_61_idx+1);
-       sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_61_idx), 4, 0), 4, "0");
+       nGXsfl_61_idx = nGXsfl_61_idx+1;
+       sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_61_idx, 4, 0), 4, "0");
        SubsflControlProps_6157( ) ;
-       if ( ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < Convert.ToDecimal( -9999 )) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > Convert.ToDecimal( 9999 )) ) )
+       if ( ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < -9999) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > 9999) ) )
        {
           GXCCtl = "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx;
           GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, GXCCtl);
@@ -518,8 +518,8 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
 
     protected void AddRow0R57( )
     {
-       nGXsfl_61_idx = (int)(nGXsfl_61_idx+1);
-       sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_61_idx), 4, 0), 4, "0");
+       nGXsfl_61_idx = nGXsfl_61_idx+1;
+       sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_61_idx, 4, 0), 4, "0");
        SubsflControlProps_6157( ) ;
        SendRow0R57( ) ;
     }
@@ -532,16 +532,16 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
     {
        Gridwizardregpatronal_archivoRow = new GXWebRow();
        TempTags = " onchange=\"this.form['nIsMod_57_" + sGXsfl_61_idx + "'].value=1\"";
-       Gridwizardregpatronal_archivoRow.AddColumnProperties("edit", new Object[] {edtWizardRegPatronalArchivoId_Internalname, StringUtil.LTrimStr( (decimal)(A168WizardRegPatronalArchivoId), 4, 0), TempTags, edtWizardRegPatronalArchivoId_Enabled});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("edit", new Object[] {edtWizardRegPatronalArchivoId_Internalname, StringUtil.LTrimStr( A168WizardRegPatronalArchivoId, 4, 0), TempTags, edtWizardRegPatronalArchivoId_Enabled});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("edit", new Object[] {edtWizardRegPatronalArchivoTipo_Internalname, A687WizardRegPatronalArchivoTipo, TempTags, edtWizardRegPatronalArchivoTipo_Enabled});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("blob", new Object[] {edtWizardRegPatronalArchivoBlob_Internalname, context.PathToRelativeUrl( A683WizardRegPatronalArchivoBlob), TempTags, edtWizardRegPatronalArchivoBlob_Enabled});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("edit", new Object[] {edtWizardRegPatronalArchivoRuta_Internalname, A686WizardRegPatronalArchivoRuta, TempTags, edtWizardRegPatronalArchivoRuta_Enabled});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("check", new Object[] {"nRcdDeleted_57_"+sGXsfl_61_idx, (nRcdDeleted_57!=0), edtWizardRegPatronalArchivoTipo_Enabled});
-       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrimStr( (decimal)(Z168WizardRegPatronalArchivoId), 4, 0)});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrimStr( Z168WizardRegPatronalArchivoId, 4, 0)});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, Z687WizardRegPatronalArchivoTipo});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, Z686WizardRegPatronalArchivoRuta});
-       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nRcdExists_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( (decimal)(nRcdExists_57), 4, 0)});
-       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nIsMod_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( (decimal)(nIsMod_57), 4, 0)});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nRcdExists_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( nRcdExists_57, 4, 0)});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nIsMod_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( nIsMod_57, 4, 0)});
        GXCCtlgxBlob = "WIZARDREGPATRONALARCHIVOBLOB_" + sGXsfl_61_idx + "_gxBlob";
        Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {GXCCtlgxBlob, A683WizardRegPatronalArchivoBlob});
        Gridwizardregpatronal_archivoContainer.AddRow(Gridwizardregpatronal_archivoRow);
@@ -882,13 +882,13 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
     protected void DisableAttributes0R57( )
     {
        edtWizardRegPatronalArchivoId_Enabled = 0;
-       AssignProp("", false, edtWizardRegPatronalArchivoId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtWizardRegPatronalArchivoId_Enabled), 5, 0), !bGXsfl_61_Refreshing);
+       AssignProp("", false, edtWizardRegPatronalArchivoId_Internalname, "Enabled", StringUtil.LTrimStr( edtWizardRegPatronalArchivoId_Enabled, 5, 0), !bGXsfl_61_Refreshing);
        edtWizardRegPatronalArchivoTipo_Enabled = 0;
-       AssignProp("", false, edtWizardRegPatronalArchivoTipo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtWizardRegPatronalArchivoTipo_Enabled), 5, 0), !bGXsfl_61_Refreshing);
+       AssignProp("", false, edtWizardRegPatronalArchivoTipo_Internalname, "Enabled", StringUtil.LTrimStr( edtWizardRegPatronalArchivoTipo_Enabled, 5, 0), !bGXsfl_61_Refreshing);
        edtWizardRegPatronalArchivoBlob_Enabled = 0;
-       AssignProp("", false, edtWizardRegPatronalArchivoBlob_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtWizardRegPatronalArchivoBlob_Enabled), 5, 0), !bGXsfl_61_Refreshing);
+       AssignProp("", false, edtWizardRegPatronalArchivoBlob_Internalname, "Enabled", StringUtil.LTrimStr( edtWizardRegPatronalArchivoBlob_Enabled, 5, 0), !bGXsfl_61_Refreshing);
        edtWizardRegPatronalArchivoRuta_Enabled = 0;
-       AssignProp("", false, edtWizardRegPatronalArchivoRuta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtWizardRegPatronalArchivoRuta_Enabled), 5, 0), !bGXsfl_61_Refreshing);
+       AssignProp("", false, edtWizardRegPatronalArchivoRuta_Internalname, "Enabled", StringUtil.LTrimStr( edtWizardRegPatronalArchivoRuta_Enabled, 5, 0), !bGXsfl_61_Refreshing);
     }
 
     protected void send_integrity_lvl_hashes0R57( )

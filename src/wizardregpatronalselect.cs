@@ -35,15 +35,15 @@ namespace GeneXus.Programs {
          initialize( ) ;
          AV1cWizardId = (long)(NumberUtil.Val( GetPar( "cWizardId"), "."));
          RenderHtmlHeaders( ) ;
-         context.WriteHtmlText( "<form method=\"get\" action=\"wizardregpatronalselect.aspx\">"+context.GetMessage( "Wizard Id", "")+" &gt;= <input type=\"text\" name=\"cWizardId\" value=\""+StringUtil.LTrimStr( (decimal)(AV1cWizardId), 15, 0)+"\"> <button type=\"submit\">"+context.GetMessage( "Filter", "")+"</button></form>") ;
+         context.WriteHtmlText( "<form method=\"get\" action=\"wizardregpatronalselect.aspx\">"+context.GetMessage( "Wizard Id", "")+" &gt;= <input type=\"text\" name=\"cWizardId\" value=\""+StringUtil.LTrimStr( AV1cWizardId, 15, 0)+"\"> <button type=\"submit\">"+context.GetMessage( "Filter", "")+"</button></form>") ;
          context.WriteHtmlText( "<table id=\"GRID1\"><tr><th>"+context.GetMessage( "Wizard Id", "")+"</th><th>"+context.GetMessage( "Wizard Reg Patronal Id", "")+"</th><th>"+context.GetMessage( "Wizard Reg Patronal Cod", "")+"</th><th></th></tr>") ;
          /* Using cursor H000R2 */
          pr_default.execute(0, new Object[] {AV1cWizardId});
          while ( (pr_default.getStatus(0) != 101) )
          {
-            context.WriteHtmlText( "<tr><td>"+StringUtil.LTrimStr( (decimal)(H000R2_A18WizardId[0]), 15, 0)+"</td><td>"+StringUtil.LTrimStr( (decimal)(H000R2_A36WizardRegPatronalId[0]), 15, 0)+"</td><td>"+System.Web.HttpUtility.HtmlEncode( H000R2_A114WizardRegPatronalCod[0])+"</td><td><form method=\"post\" action=\"wizardregpatronal.aspx\">") ;
-            GxWebStd.gx_hidden_field( context, "WIZARDID", StringUtil.LTrimStr( (decimal)(H000R2_A18WizardId[0]), 15, 0));
-            GxWebStd.gx_hidden_field( context, "WIZARDREGPATRONALID", StringUtil.LTrimStr( (decimal)(H000R2_A36WizardRegPatronalId[0]), 15, 0));
+            context.WriteHtmlText( "<tr><td>"+StringUtil.LTrimStr( H000R2_A18WizardId[0], 15, 0)+"</td><td>"+StringUtil.LTrimStr( H000R2_A36WizardRegPatronalId[0], 15, 0)+"</td><td>"+System.Web.HttpUtility.HtmlEncode( H000R2_A114WizardRegPatronalCod[0])+"</td><td><form method=\"post\" action=\"wizardregpatronal.aspx\">") ;
+            GxWebStd.gx_hidden_field( context, "WIZARDID", StringUtil.LTrimStr( H000R2_A18WizardId[0], 15, 0));
+            GxWebStd.gx_hidden_field( context, "WIZARDREGPATRONALID", StringUtil.LTrimStr( H000R2_A36WizardRegPatronalId[0], 15, 0));
             GxWebStd.gx_hidden_field( context, "Mode", "INS");
             GxWebStd.gx_button_ctrl( context, "BTN_SELECT", context.GetMessage( "Select", ""), "ELSCR.", 1, 1) ;
             context.WriteHtmlText( "</form></td></tr>") ;
