@@ -185,7 +185,6 @@ namespace GeneXus.Programs {
       string sEvtType;
       string endTrnMsgTxt;
       string endTrnMsgCod;
-      string GXCCtl;
       string sMode26;
       string edtWizardRegPatronalArchivoBlob_Filetype;
       string edtWizardRegPatronalArchivoBlob_Filename;
@@ -196,7 +195,6 @@ namespace GeneXus.Programs {
       string edtWizardRegPatronalArchivoBlob_Parameters;
       string edtWizardRegPatronalArchivoBlob_Jsonclick;
       string edtWizardRegPatronalArchivoRuta_Jsonclick;
-      string GXCCtlgxBlob;
       string sDynURL;
       string FormProcess;
       string bodyStyle;

@@ -569,8 +569,7 @@ namespace GeneXus.Programs {
 						}
 						else
 						{
-							GXCCtl = "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx;
-							context.GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, GXCCtl);
+							context.GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx);
 							AnyError = 1;
 							GX_FocusControl = edtWizardRegPatronalArchivoId_Internalname;
 							AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
@@ -620,8 +619,7 @@ namespace GeneXus.Programs {
 							// stored row that disappeared is reported as an error.
 							if ( nRcdDeleted_57 == 0 )
 							{
-								GXCCtl = "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx;
-								context.GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, GXCCtl);
+								context.GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx);
 								AnyError = 1;
 								GX_FocusControl = edtWizardRegPatronalArchivoId_Internalname;
 								AssignAttri("", false, "GX_FocusControl", GX_FocusControl);

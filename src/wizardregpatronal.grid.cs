@@ -68,8 +68,7 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
                    // deleted passes quietly, since the goal is already met.
                    if ( nRcdDeleted_57 == 0 )
                    {
-                      GXCCtl = "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx;
-                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, GXCCtl);
+                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx);
                       AnyError = 1;
                       GX_FocusControl = edtWizardRegPatronalArchivoId_Internalname;
                       AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
@@ -427,8 +426,7 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
        SubsflControlProps_6157( ) ;
        if ( ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < -9999) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardRegPatronalArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > 9999) ) )
        {
-          GXCCtl = "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx;
-          GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, GXCCtl);
+          GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "WIZARDREGPATRONALARCHIVOID_" + sGXsfl_61_idx);
           AnyError = 1;
           GX_FocusControl = edtWizardRegPatronalArchivoId_Internalname;
           wbErr = true;
@@ -440,10 +438,9 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
        }
        A687WizardRegPatronalArchivoTipo = cgiGet( edtWizardRegPatronalArchivoTipo_Internalname);
        A683WizardRegPatronalArchivoBlob = cgiGet( edtWizardRegPatronalArchivoBlob_Internalname);
-       GXCCtlgxBlob = "WIZARDREGPATRONALARCHIVOBLOB_" + sGXsfl_61_idx + "_gxBlob";
        if ( String.IsNullOrEmpty(StringUtil.RTrim( A683WizardRegPatronalArchivoBlob)) )
        {
-          A683WizardRegPatronalArchivoBlob = cgiGet( GXCCtlgxBlob);
+          A683WizardRegPatronalArchivoBlob = cgiGet( "WIZARDREGPATRONALARCHIVOBLOB_" + sGXsfl_61_idx + "_gxBlob");
        }
        gxblobfileaux.Source = A683WizardRegPatronalArchivoBlob;
        edtWizardRegPatronalArchivoBlob_Filename = gxblobfileaux.GetName();
@@ -542,8 +539,7 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
        Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, Z686WizardRegPatronalArchivoRuta});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nRcdExists_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( nRcdExists_57, 4, 0)});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nIsMod_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( nIsMod_57, 4, 0)});
-       GXCCtlgxBlob = "WIZARDREGPATRONALARCHIVOBLOB_" + sGXsfl_61_idx + "_gxBlob";
-       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {GXCCtlgxBlob, A683WizardRegPatronalArchivoBlob});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"WIZARDREGPATRONALARCHIVOBLOB_" + sGXsfl_61_idx + "_gxBlob", A683WizardRegPatronalArchivoBlob});
        Gridwizardregpatronal_archivoContainer.AddRow(Gridwizardregpatronal_archivoRow);
     }
 
