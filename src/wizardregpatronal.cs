@@ -1108,22 +1108,22 @@ namespace GeneXus.Programs {
 
       public bool IsIns( )
       {
-         return ((StringUtil.StrCmp(Gx_mode, "INS")==0) ? true : false) ;
+         return ( StringUtil.StrCmp(Gx_mode, "INS")==0 ) ;
       }
 
       public bool IsDlt( )
       {
-         return ((StringUtil.StrCmp(Gx_mode, "DLT")==0) ? true : false) ;
+         return ( StringUtil.StrCmp(Gx_mode, "DLT")==0 ) ;
       }
 
       public bool IsUpd( )
       {
-         return ((StringUtil.StrCmp(Gx_mode, "UPD")==0) ? true : false) ;
+         return ( StringUtil.StrCmp(Gx_mode, "UPD")==0 ) ;
       }
 
       public bool IsDsp( )
       {
-         return ((StringUtil.StrCmp(Gx_mode, "DSP")==0) ? true : false) ;
+         return ( StringUtil.StrCmp(Gx_mode, "DSP")==0 ) ;
       }
    }
 

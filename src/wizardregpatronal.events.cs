@@ -633,9 +633,9 @@ namespace GeneXus.Programs {
 				ChangePostValue( edtWizardRegPatronalArchivoTipo_Internalname, A687WizardRegPatronalArchivoTipo ) ;
 				ChangePostValue( edtWizardRegPatronalArchivoBlob_Internalname, A683WizardRegPatronalArchivoBlob ) ;
 				ChangePostValue( edtWizardRegPatronalArchivoRuta_Internalname, A686WizardRegPatronalArchivoRuta ) ;
-				ChangePostValue( "ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( Z168WizardRegPatronalArchivoId, 4, 0, context.GetLanguageProperty( "decimal_point"), "")) ) ;
-				ChangePostValue( "ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, Z687WizardRegPatronalArchivoTipo ) ;
-				ChangePostValue( "ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, Z686WizardRegPatronalArchivoRuta ) ;
+				ChangePostValue( "ZT_Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( Z168WizardRegPatronalArchivoId, 4, 0, context.GetLanguageProperty( "decimal_point"), "")) ) ;
+				ChangePostValue( "ZT_Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, Z687WizardRegPatronalArchivoTipo ) ;
+				ChangePostValue( "ZT_Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, Z686WizardRegPatronalArchivoRuta ) ;
 				ChangePostValue( "nRcdDeleted_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( nRcdDeleted_57, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
 				ChangePostValue( "nRcdExists_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( nRcdExists_57, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
 				ChangePostValue( "nIsMod_57_" + sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( nIsMod_57, 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
@@ -1105,9 +1105,9 @@ namespace GeneXus.Programs {
 			{
 				nGXsfl_61_idx = nGXsfl_61_idx+1;
 				sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_61_idx, 4, 0), 4, "0");
-				ChangePostValue( "Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, cgiGet( "ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx)) ;
-				ChangePostValue( "Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, cgiGet( "ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx)) ;
-				ChangePostValue( "Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, cgiGet( "ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx)) ;
+				ChangePostValue( "Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, cgiGet( "ZT_Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx)) ;
+				ChangePostValue( "Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, cgiGet( "ZT_Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx)) ;
+				ChangePostValue( "Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, cgiGet( "ZT_Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx)) ;
 			}
 		}
 

@@ -446,9 +446,9 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
        edtWizardRegPatronalArchivoBlob_Filename = gxblobfileaux.GetName();
        edtWizardRegPatronalArchivoBlob_Filetype = gxblobfileaux.GetExtension();
        A686WizardRegPatronalArchivoRuta = cgiGet( edtWizardRegPatronalArchivoRuta_Internalname);
-       Z168WizardRegPatronalArchivoId = (short)(context.localUtil.CToN( cgiGet( "ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
-       Z687WizardRegPatronalArchivoTipo = cgiGet( "ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx);
-       Z686WizardRegPatronalArchivoRuta = cgiGet( "ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx);
+       Z168WizardRegPatronalArchivoId = (short)(context.localUtil.CToN( cgiGet( "ZT_Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
+       Z687WizardRegPatronalArchivoTipo = cgiGet( "ZT_Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx);
+       Z686WizardRegPatronalArchivoRuta = cgiGet( "ZT_Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx);
        nRcdDeleted_57 = (short)(context.localUtil.CToN( cgiGet( "nRcdDeleted_57_"+sGXsfl_61_idx), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
        nRcdExists_57 = (short)(context.localUtil.CToN( cgiGet( "nRcdExists_57_"+sGXsfl_61_idx), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
        nIsMod_57 = (short)(context.localUtil.CToN( cgiGet( "nIsMod_57_"+sGXsfl_61_idx), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")));
@@ -534,9 +534,9 @@ public partial class wizardregpatronal : GXHttpHandler, IRequiresSessionState
        Gridwizardregpatronal_archivoRow.AddColumnProperties("blob", new Object[] {edtWizardRegPatronalArchivoBlob_Internalname, context.PathToRelativeUrl( A683WizardRegPatronalArchivoBlob), TempTags, edtWizardRegPatronalArchivoBlob_Enabled});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("edit", new Object[] {edtWizardRegPatronalArchivoRuta_Internalname, A686WizardRegPatronalArchivoRuta, TempTags, edtWizardRegPatronalArchivoRuta_Enabled});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("check", new Object[] {"nRcdDeleted_57_"+sGXsfl_61_idx, (nRcdDeleted_57!=0), edtWizardRegPatronalArchivoTipo_Enabled});
-       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrimStr( Z168WizardRegPatronalArchivoId, 4, 0)});
-       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, Z687WizardRegPatronalArchivoTipo});
-       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_"+"Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, Z686WizardRegPatronalArchivoRuta});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_Z168WizardRegPatronalArchivoId_"+sGXsfl_61_idx, StringUtil.LTrimStr( Z168WizardRegPatronalArchivoId, 4, 0)});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_Z687WizardRegPatronalArchivoTipo_"+sGXsfl_61_idx, Z687WizardRegPatronalArchivoTipo});
+       Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"ZT_Z686WizardRegPatronalArchivoRuta_"+sGXsfl_61_idx, Z686WizardRegPatronalArchivoRuta});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nRcdExists_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( nRcdExists_57, 4, 0)});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"nIsMod_57_"+sGXsfl_61_idx, StringUtil.LTrimStr( nIsMod_57, 4, 0)});
        Gridwizardregpatronal_archivoRow.AddColumnProperties("hidden", new Object[] {"WIZARDREGPATRONALARCHIVOBLOB_" + sGXsfl_61_idx + "_gxBlob", A683WizardRegPatronalArchivoBlob});
